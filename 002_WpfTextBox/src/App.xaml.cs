@@ -1,0 +1,9 @@
+namespace WpfTextBoxОрфография {
+    
+    
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}

@@ -1,0 +1,96 @@
+namespace AutoCAD
+{
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	[ComImport]
+	[ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
+	[Guid("2928D4B5-CA93-11D1-B60F-0060B087E235")]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class AcadHatchClass : IAcadHatch, AcadHatch, IAcadObjectEvents_Event
+	{
+		[DispId(0x402)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(0x403)]
+		public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(0x404)]
+		public virtual extern void Delete();
+		[DispId(0x409)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern AcadDictionary GetExtensionDictionary();
+		[DispId(0x485)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void Erase();
+		[DispId(0x505)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+		[DispId(0x506)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+		[DispId(0x507)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void Highlight([In] bool HighlightFlag);
+		[DispId(0x508)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Copy();
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(0x509)]
+		public virtual extern void Move([In, MarshalAs(UnmanagedType.Struct)] object FromPoint, [In, MarshalAs(UnmanagedType.Struct)] object ToPoint);
+		[DispId(0x50a)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void Rotate([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+		[DispId(0x50b)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void Rotate3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+		[DispId(0x50c)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Mirror([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(0x50d)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object Mirror3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In, MarshalAs(UnmanagedType.Struct)] object point3);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(0x50e)]
+		public virtual extern void ScaleEntity([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+		[DispId(0x50f)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+		[DispId(0x510)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void Update();
+		[DispId(0x511)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void GetBoundingBox([Out, MarshalAs(UnmanagedType.Struct)] out object MinPoint, [Out, MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+		[DispId(0x512)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(13)]
+		public virtual extern void SetPattern([In] int PatternType, [In, MarshalAs(UnmanagedType.BStr)] string PatternName);
+		[DispId(14)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void AppendOuterLoop([In, MarshalAs(UnmanagedType.Struct)] object ObjectArray);
+		[DispId(15)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void AppendInnerLoop([In, MarshalAs(UnmanagedType.Struct)] object ObjectArray);
+		[DispId(0x10)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void InsertLoopAt([In] int Index, [In] AcLoopType LoopType, [In, MarshalAs(UnmanagedType.Struct)] object ObjectArray);
+		[DispId(0x11)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void GetLoopAt([In] int Index, [Out, MarshalAs(UnmanagedType.Struct)] out object ObjectArray);
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		[DispId(0x12)]
+		public virtual extern void Evaluate();
+	}
+}

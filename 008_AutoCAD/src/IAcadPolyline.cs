@@ -1,0 +1,63 @@
+namespace AutoCAD
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [Guid("2928D4C0-CA93-11d1-B60F-0060B087E235"), ComImport, TypeLibType(0x1040)]
+    public interface IAcadPolyline : IAcadEntity
+    {
+        [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
+        void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]
+        void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+        [DispId(0x404), MethodImpl(MethodImplOptions.InternalCall)]
+        void Delete();
+        [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        AcadDictionary GetExtensionDictionary();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x475)]
+        void Erase();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)] [return: MarshalAs(UnmanagedType.Struct)]
+        object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+        [DispId(0x506), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+        object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+        [DispId(0x507), MethodImpl(MethodImplOptions.InternalCall)]
+        void Highlight([In] bool HighlightFlag);
+        [DispId(0x508), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Copy();
+        [DispId(0x509), MethodImpl(MethodImplOptions.InternalCall)]
+        void Move([In, MarshalAs(UnmanagedType.Struct)] object FromPoint, [In, MarshalAs(UnmanagedType.Struct)] object ToPoint);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50a)]
+        void Rotate([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50b)]
+        void Rotate3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+        [DispId(0x50c), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Mirror([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50d)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        object Mirror3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In, MarshalAs(UnmanagedType.Struct)] object point3);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50e)]
+        void ScaleEntity([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50f)]
+        void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+        [DispId(0x510), MethodImpl(MethodImplOptions.InternalCall)]
+        void Update();
+        [DispId(0x511), MethodImpl(MethodImplOptions.InternalCall)]
+        void GetBoundingBox([Out, MarshalAs(UnmanagedType.Struct)] out object MinPoint, [Out, MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+        [DispId(0x512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+        object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        void AppendVertex([In, MarshalAs(UnmanagedType.Struct)] object vertex);
+        [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+        object Explode();
+        [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+        double GetBulge([In] int Index);
+        [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+        void SetBulge([In] int Index, [In] double bulge);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+        void GetWidth([In] int Index, out double StartWidth, ref double EndWidth);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+        void SetWidth([In] int Index, [In] double StartWidth, double EndWidth);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] [return: MarshalAs(UnmanagedType.Struct)]
+        object Offset([In] double Distance);
+    }
+}
