@@ -12,49 +12,41 @@ namespace AutoCAD
   [DefaultMember("Item")]
   public class AcadDictionariesClass : IAcadDictionaries, AcadDictionaries, IAcadObjectEvents_Event, System.Collections.IEnumerable
   {
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1026)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1027)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void SetXData([In][MarshalAs(UnmanagedType.Struct)] object XDataType, [In][MarshalAs(UnmanagedType.Struct)] object XDataValue);
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1028)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void Delete();
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1033)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern AcadDictionary GetExtensionDictionary();
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1141)]
     [TypeLibFunc((short) 64U)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void Erase();
 
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(0)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern AcadObject Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
     [DispId(-4)]
     [TypeLibFunc((short) 65U)]
-    [MethodCodeType(MethodCodeType.Runtime)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     public virtual extern System.Collections.IEnumerator GetEnumerator();
 
     [DispId(2)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
     public virtual extern AcadDictionary Add([In][MarshalAs(UnmanagedType.BStr)] string Name);
   }

@@ -10,88 +10,69 @@ namespace AutoCAD
   [ClassInterface(ClassInterfaceType.None)]
   public class AcadDimAlignedClass : IAcadDimAligned, AcadDimAligned, IAcadObjectEvents_Event
   {
-    [MethodCodeType(MethodCodeType.Runtime)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1026)]
     public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1027)]
     public virtual extern void SetXData([MarshalAs(UnmanagedType.Struct), In] object XDataType, [MarshalAs(UnmanagedType.Struct), In] object XDataValue);
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1028)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void Delete();
     [DispId(1033)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern AcadDictionary GetExtensionDictionary();
     [DispId(1141)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [TypeLibFunc((short) 64U)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void Erase();
     [DispId(1285)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In][MarshalAs(UnmanagedType.Struct)] object CenterPoint);
-    [MethodCodeType(MethodCodeType.Runtime)]
     [DispId(1286)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1287)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void Highlight([In] bool HighlightFlag);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1288)]
     [return: MarshalAs(UnmanagedType.IDispatch)]
     public virtual extern object Copy();
-    [MethodCodeType(MethodCodeType.Runtime)]
     [DispId(1289)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void Move([In][MarshalAs(UnmanagedType.Struct)] object FromPoint, [In][MarshalAs(UnmanagedType.Struct)] object ToPoint);
-    [MethodCodeType(MethodCodeType.Runtime)]
     [DispId(1290)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void Rotate([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1291)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern void Rotate3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1292)]
     [return: MarshalAs(UnmanagedType.IDispatch)]
     public virtual extern object Mirror([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2);
     [DispId(1293)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.IDispatch)]
-    [MethodCodeType(MethodCodeType.Runtime)]
     public virtual extern object Mirror3D([In][MarshalAs(UnmanagedType.Struct)] object Point1, [In][MarshalAs(UnmanagedType.Struct)] object Point2, [In][MarshalAs(UnmanagedType.Struct)] object point3);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1294)]
     public virtual extern void ScaleEntity([In][MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
-    [MethodCodeType(MethodCodeType.Runtime)]
     [DispId(1295)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void TransformBy([MarshalAs(UnmanagedType.Struct), In] object TransformationMatrix);
-    [MethodImpl(MethodImplOptions.InternalCall)]
-    [MethodCodeType(MethodCodeType.Runtime)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1296)]
     public virtual extern void Update();
-    [MethodCodeType(MethodCodeType.Runtime)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1297)]
     public virtual extern void GetBoundingBox([MarshalAs(UnmanagedType.Struct)] out object MinPoint, [MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
     [DispId(1298)]
-    [MethodCodeType(MethodCodeType.Runtime)]
-    [MethodImpl(MethodImplOptions.InternalCall)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object IntersectWith([MarshalAs(UnmanagedType.IDispatch), In] object IntersectObject, [In] AcExtendOption option);
   }

@@ -138,7 +138,7 @@ namespace AutoCAD
         {
             if (m_BeginShortcutMenuDefaultDelegate != null)
             {
-                m_BeginShortcutMenuDefaultDelegate(out a);
+                m_BeginShortcutMenuDefaultDelegate(ref a);
                 return;
             }
             return;
@@ -147,7 +147,7 @@ namespace AutoCAD
         {
             if (m_BeginShortcutMenuEditDelegate != null)
             {
-                m_BeginShortcutMenuEditDelegate(out a, out b);
+                m_BeginShortcutMenuEditDelegate(ref a, ref b);
                 return;
             }
             return;
@@ -156,7 +156,7 @@ namespace AutoCAD
         {
             if (m_BeginShortcutMenuCommandDelegate != null)
             {
-                m_BeginShortcutMenuCommandDelegate(out a, b);
+                m_BeginShortcutMenuCommandDelegate(ref a, b);
                 return;
             }
             return;
@@ -165,7 +165,7 @@ namespace AutoCAD
         {
             if (m_BeginShortcutMenuGripDelegate != null)
             {
-                m_BeginShortcutMenuGripDelegate(out a);
+                m_BeginShortcutMenuGripDelegate(ref a);
                 return;
             }
             return;
@@ -174,7 +174,7 @@ namespace AutoCAD
         {
             if (m_BeginShortcutMenuOsnapDelegate != null)
             {
-                m_BeginShortcutMenuOsnapDelegate(out a);
+                m_BeginShortcutMenuOsnapDelegate(ref a);
                 return;
             }
             return;
@@ -183,7 +183,7 @@ namespace AutoCAD
         {
             if (m_EndShortcutMenuDelegate != null)
             {
-                m_EndShortcutMenuDelegate(out a);
+                m_EndShortcutMenuDelegate(ref a);
                 return;
             }
             return;

@@ -2249,7 +2249,7 @@ namespace AutoCAD
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Without this call the finalizer would run again during collection, after Dispose had
             // already run it once.
             System.GC.SuppressFinalize(this);

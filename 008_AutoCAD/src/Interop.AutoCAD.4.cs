@@ -204,27 +204,66 @@ public partial class Acad3DPolylineClass : IAcad3DPolyline, Acad3DPolyline, IAca
     }
 }
 namespace AutoCAD {
-[System.Runtime.InteropServices.ComImportAttribute()]
-[System.Runtime.InteropServices.GuidAttribute("2928D49B-CA93-11D1-B60F-0060B087E235")]
-[System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
-[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-public partial class AcadPointClass : IAcadPoint, AcadPoint, IAcadObjectEvents_Event {
-    }
-}
-namespace AutoCAD {
-[System.Runtime.InteropServices.ComImportAttribute()]
-[System.Runtime.InteropServices.GuidAttribute("2928D49C-CA93-11D1-B60F-0060B087E235")]
-[System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
-[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-public partial class AcadPolyfaceMeshClass : IAcadPolyfaceMesh, AcadPolyfaceMesh, IAcadObjectEvents_Event {
-    }
-}
-namespace AutoCAD {
+  using System.Runtime.CompilerServices;
+  using System.Runtime.InteropServices;
+
 [System.Runtime.InteropServices.ComImportAttribute()]
 [System.Runtime.InteropServices.GuidAttribute("2928D49D-CA93-11D1-B60F-0060B087E235")]
 [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
 [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 public partial class AcadPolylineClass : IAcadPolyline, AcadPolyline, IAcadObjectEvents_Event {
+    [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]
+    public virtual extern void SetXData([In, MarshalAs(UnmanagedType.Struct)] object XDataType, [In, MarshalAs(UnmanagedType.Struct)] object XDataValue);
+    [DispId(0x404), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void Delete();
+    [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern AcadDictionary GetExtensionDictionary();
+    [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x475)]
+    public virtual extern void Erase();
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)] [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
+    [DispId(0x506), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object ArrayRectangular([In] int NumberOfRows, [In] int NumberOfColumns, [In] int NumberOfLevels, [In] double DistBetweenRows, [In] double DistBetweenCols, [In] double DistBetweenLevels);
+    [DispId(0x507), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void Highlight([In] bool HighlightFlag);
+    [DispId(0x508), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual extern object Copy();
+    [DispId(0x509), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void Move([In, MarshalAs(UnmanagedType.Struct)] object FromPoint, [In, MarshalAs(UnmanagedType.Struct)] object ToPoint);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50a)]
+    public virtual extern void Rotate([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double RotationAngle);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50b)]
+    public virtual extern void Rotate3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In] double RotationAngle);
+    [DispId(0x50c), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual extern object Mirror([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50d)] [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual extern object Mirror3D([In, MarshalAs(UnmanagedType.Struct)] object Point1, [In, MarshalAs(UnmanagedType.Struct)] object Point2, [In, MarshalAs(UnmanagedType.Struct)] object point3);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50e)]
+    public virtual extern void ScaleEntity([In, MarshalAs(UnmanagedType.Struct)] object BasePoint, [In] double ScaleFactor);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(0x50f)]
+    public virtual extern void TransformBy([In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix);
+    [DispId(0x510), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void Update();
+    [DispId(0x511), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void GetBoundingBox([Out, MarshalAs(UnmanagedType.Struct)] out object MinPoint, [Out, MarshalAs(UnmanagedType.Struct)] out object MaxPoint);
+    [DispId(0x512), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
+    [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void AppendVertex([In, MarshalAs(UnmanagedType.Struct)] object vertex);
+    [DispId(5), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object Explode();
+    [DispId(6), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern double GetBulge([In] int Index);
+    [DispId(7), MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern void SetBulge([In] int Index, [In] double bulge);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
+    public virtual extern void GetWidth([In] int Index, out double StartWidth, ref double EndWidth);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(9)]
+    public virtual extern void SetWidth([In] int Index, [In] double StartWidth, double EndWidth);
+    [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object Offset([In] double Distance);
     }
 }
 namespace AutoCAD {
@@ -232,7 +271,6 @@ namespace AutoCAD {
   using System.Runtime.InteropServices;
   using System.Runtime.InteropServices.ComTypes;
 
-  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   public delegate void _DIAcadDatabaseEvents_ModifiedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object Object);
 }
 namespace AutoCAD {
@@ -240,7 +278,6 @@ namespace AutoCAD {
   using System.Runtime.InteropServices;
   using System.Runtime.InteropServices.ComTypes;
 
-  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   public delegate void _DIAcadDatabaseEvents_ObjectAppendedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object Object);
 }
 namespace AutoCAD {
@@ -248,6 +285,5 @@ namespace AutoCAD {
   using System.Runtime.InteropServices;
   using System.Runtime.InteropServices.ComTypes;
 
-  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   public delegate void _DIAcadDatabaseEvents_ObjectErasedEventHandler([In, MarshalAs(UnmanagedType.Struct)] object Object);
 }

@@ -1,0 +1,243 @@
+/*
+ * The application's and the document's outgoing event interfaces, whose methods the sink helpers
+ * implement, and the delegates those helpers call, one for each event with the event's own
+ * arguments. The ..._Event interfaces, which both the COM classes and the event providers list, name
+ * the source interface and its provider; as the classes implement none of the events, they declare
+ * none.
+ */
+namespace AutoCAD
+{
+	using System.Runtime.InteropServices;
+
+	[ComEventInterface(typeof(IAcadObjectEvents), typeof(IAcadObjectEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface IAcadObjectEvents_Event
+	{
+	}
+
+	[ComImport]
+	[Guid("2974A76E-A19B-11D1-A2B0-080009DC639A")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _DAcadApplicationEvents
+	{
+		void SysVarChanged(string varName, object varValue);
+		void NewDrawing();
+		void AppActivate();
+		void AppDeactivate();
+		void WindowMovedOrResized(int Window, bool Minimized);
+		void BeginModal();
+		void EndModal();
+		void BeginQuit(ref bool vetoQuit);
+		void BeginFileDrop(string FileName, ref bool vetoFileDrop);
+		void ARXLoaded(string FullPath);
+		void ARXUnloaded(string FullPath);
+		void BeginPlot(string DrawingName);
+		void EndPlot(string DrawingName);
+		void BeginSave(string DrawingName);
+		void EndSave(string DrawingName);
+		void BeginOpen(ref string FileName);
+		void EndOpen(string FileName);
+		void BeginCommand(string commandName);
+		void EndCommand(string commandName);
+		void BeginLisp(string commandName);
+		void EndLisp();
+		void LispCancelled();
+		void WindowChanged(AcWindowState Window);
+	}
+
+	[ComEventInterface(typeof(_DAcadApplicationEvents), typeof(_DAcadApplicationEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DAcadApplicationEvents_Event
+	{
+	}
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_SysVarChangedEventHandler(string varName, object varValue);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_NewDrawingEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_AppActivateEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_AppDeactivateEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_WindowMovedOrResizedEventHandler(int Window, bool Minimized);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginModalEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_EndModalEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginQuitEventHandler(ref bool vetoQuit);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginFileDropEventHandler(string FileName, ref bool vetoFileDrop);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_ARXLoadedEventHandler(string FullPath);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_ARXUnloadedEventHandler(string FullPath);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginPlotEventHandler(string DrawingName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_EndPlotEventHandler(string DrawingName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginSaveEventHandler(string DrawingName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_EndSaveEventHandler(string DrawingName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginOpenEventHandler(ref string FileName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_EndOpenEventHandler(string FileName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginCommandEventHandler(string commandName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_EndCommandEventHandler(string commandName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_BeginLispEventHandler(string commandName);
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_EndLispEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_LispCancelledEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadApplicationEvents_WindowChangedEventHandler(AcWindowState Window);
+
+	[ComImport]
+	[Guid("976858E1-0B7B-11D0-89DF-00805FC2FBBA")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface _DAcadDocumentEvents
+	{
+		void BeginSave(string a);
+		void EndSave(string a);
+		void BeginCommand(string a);
+		void EndCommand(string a);
+		void BeginLisp(string a);
+		void EndLisp();
+		void LispCancelled();
+		void SelectionChanged();
+		void Activate();
+		void Deactivate();
+		void BeginRightClick(object a);
+		void BeginShortcutMenuDefault(ref AcadPopupMenu a);
+		void BeginShortcutMenuEdit(ref AcadPopupMenu a, ref AcadSelectionSet b);
+		void BeginShortcutMenuCommand(ref AcadPopupMenu a, string b);
+		void BeginShortcutMenuGrip(ref AcadPopupMenu a);
+		void BeginShortcutMenuOsnap(ref AcadPopupMenu a);
+		void EndShortcutMenu(ref AcadPopupMenu a);
+		void BeginDoubleClick(object a);
+		void ObjectAdded(object a);
+		void ObjectErased(int a);
+		void ObjectModified(object a);
+		void BeginPlot(string a);
+		void EndPlot(string a);
+		void WindowMovedOrResized(int a, bool b);
+		void LayoutSwitched(string a);
+		void WindowChanged(AcWindowState a);
+		void BeginClose();
+	}
+
+	[ComEventInterface(typeof(_DAcadDocumentEvents), typeof(_DAcadDocumentEvents_EventProvider))]
+	[ComVisible(false)]
+	public interface _DAcadDocumentEvents_Event
+	{
+	}
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginSaveEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_EndSaveEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginCommandEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_EndCommandEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginLispEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_EndLispEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_LispCancelledEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_SelectionChangedEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_ActivateEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_DeactivateEventHandler();
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginRightClickEventHandler(object a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler(ref AcadPopupMenu a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler(ref AcadPopupMenu a, ref AcadSelectionSet b);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler(ref AcadPopupMenu a, string b);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler(ref AcadPopupMenu a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler(ref AcadPopupMenu a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_EndShortcutMenuEventHandler(ref AcadPopupMenu a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginDoubleClickEventHandler(object a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_ObjectAddedEventHandler(object a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_ObjectErasedEventHandler(int a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_ObjectModifiedEventHandler(object a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginPlotEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_EndPlotEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_WindowMovedOrResizedEventHandler(int a, bool b);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_LayoutSwitchedEventHandler(string a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_WindowChangedEventHandler(AcWindowState a);
+
+	[ComVisible(false)]
+	public delegate void _DAcadDocumentEvents_BeginCloseEventHandler();
+}
