@@ -44,7 +44,7 @@ namespace BackEnd.Tests
         public void AddsThePhoneRecordToTheCreatedDatabase()
         {
             MessageBoxes.Shown("БДСоздание");
-            string schema = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "007_part", "src", "new_BD.sql");
+            string schema = Path.Combine(Repository.Root, "007_part", "src", "new_BD.sql");
             Sqlite3(File.ReadAllText(schema), "");
 
             Assert.Equal("В таблицу 'БД телефонов' добавлена запись", MessageBoxes.Shown("БдДобавлЗаписи").Single().Value);

@@ -37,7 +37,7 @@ namespace Капча
 			TextBox1.Focus();
 			TextBox1.Font.Size = 18;
 			HyperLink1.Text = "Обновить картинку";
-			HyperLink1.NavigateUrl = "WebForm1.aspx";
+			HyperLink1.NavigateUrl = "Default.aspx";
 		}
 
 		Bitmap Генерировать_Рисунок()
