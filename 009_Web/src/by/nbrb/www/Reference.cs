@@ -265,6 +265,18 @@ namespace WebКлиентБеларусь.by.nbrb.www {
     }
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30128.1")]
+    public delegate void StartDateCompletedEventHandler(object sender, StartDateCompletedEventArgs e);
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30128.1")]
+    public delegate void LastDailyExRatesDateCompletedEventHandler(object sender, LastDailyExRatesDateCompletedEventArgs e);
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30128.1")]
+    public delegate void LastMonthlyExRatesDateCompletedEventHandler(object sender, LastMonthlyExRatesDateCompletedEventArgs e);
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30128.1")]
+    public delegate void ExRatesMonthlyCompletedEventHandler(object sender, ExRatesMonthlyCompletedEventArgs e);
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30128.1")]
     public delegate void CurrenciesRefDailyCompletedEventHandler(object sender, CurrenciesRefDailyCompletedEventArgs e);
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30128.1")]
