@@ -1,6 +1,6 @@
 /*
- * The default interface of AcadHyperlinkClass, declaring the members that the class implements. No
- * Guid for it is in these files, so it is a plain interface.
+ * The default interface of AcadHyperlinkClass, with the members that the class implements. No Guid
+ * for it is in these files, so it is a plain interface.
  */
 namespace AutoCAD
 {

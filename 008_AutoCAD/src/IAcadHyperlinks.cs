@@ -1,6 +1,7 @@
 /*
- * The default interface of AcadHyperlinksClass, declaring the members that the class implements. No
- * Guid for it is in these files, so it is a plain interface.
+ * The default interface of AcadHyperlinksClass, with the members that the class implements
+ * beyond those of the interface it extends. No Guid for it is in these files, so it is a plain
+ * interface.
  */
 namespace AutoCAD
 {

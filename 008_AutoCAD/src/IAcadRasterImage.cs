@@ -1,6 +1,7 @@
 /*
- * The default interface of AcadRasterImageClass, declaring the members that the class implements. No
- * Guid for it is in these files, so it is a plain interface.
+ * The default interface of AcadRasterImageClass, with the members that the class implements
+ * beyond those of the interface it extends. No Guid for it is in these files, so it is a plain
+ * interface.
  */
 namespace AutoCAD
 {
@@ -9,115 +10,8 @@ namespace AutoCAD
 
 	public interface IAcadRasterImage : IAcadEntity
 	{
-		[DispId(1026)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName,
-			[Out, MarshalAs(UnmanagedType.Struct)] out object XDataType,
-			[Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue) ;
-
-		[DispId(1027)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void SetXData( [In, MarshalAs(UnmanagedType.Struct)] object XDataType,
-			[In, MarshalAs(UnmanagedType.Struct)] object XDataValue) ;
-
-		[DispId(1028)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Delete() ;
-
-		[DispId(1033)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Interface)]
-		AcadDictionary GetExtensionDictionary() ;
-
-		[DispId(1141)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)64)]
-		void Erase() ;
-
-		[DispId(1285)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		object ArrayPolar( [In] int NumberOfObjects,
-			[In] double AngleToFill,
-			[In, MarshalAs(UnmanagedType.Struct)] object CenterPoint) ;
-
-		[DispId(1286)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		object ArrayRectangular( [In] int NumberOfRows,
-			[In] int NumberOfColumns,
-			[In] int NumberOfLevels,
-			[In] double DistBetweenRows,
-			[In] double DistBetweenCols,
-			[In] double DistBetweenLevels) ;
-
-		[DispId(1287)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Highlight([In] bool HighlightFlag) ;
-
-		[DispId(1288)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object Copy() ;
-
-		[DispId(1289)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Move( [In, MarshalAs(UnmanagedType.Struct)] object FromPoint,
-			[In, MarshalAs(UnmanagedType.Struct)] object ToPoint) ;
-
-		[DispId(1290)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Rotate( [In, MarshalAs(UnmanagedType.Struct)] object BasePoint,
-			[In] double RotationAngle) ;
-
-		[DispId(1291)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Rotate3D( [In, MarshalAs(UnmanagedType.Struct)] object Point1,
-			[In, MarshalAs(UnmanagedType.Struct)] object Point2,
-			[In] double RotationAngle) ;
-
-		[DispId(1292)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object Mirror( [In, MarshalAs(UnmanagedType.Struct)] object Point1,
-			[In, MarshalAs(UnmanagedType.Struct)] object Point2) ;
-
-		[DispId(1293)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.IDispatch)]
-		object Mirror3D( [In, MarshalAs(UnmanagedType.Struct)] object Point1,
-			[In, MarshalAs(UnmanagedType.Struct)] object Point2,
-			[In, MarshalAs(UnmanagedType.Struct)] object point3) ;
-
-		[DispId(1294)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void ScaleEntity( [In, MarshalAs(UnmanagedType.Struct)] object BasePoint,
-			[In] double ScaleFactor) ;
-
-		[DispId(1295)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void TransformBy( [In, MarshalAs(UnmanagedType.Struct)] object TransformationMatrix) ;
-
-		[DispId(1296)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void Update() ;
-
-		[DispId(1297)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		void GetBoundingBox(
-		[Out, MarshalAs(UnmanagedType.Struct)] out object MinPoint,
-			[Out, MarshalAs(UnmanagedType.Struct)] out object MaxPoint) ;
-
-		[DispId(1298)]
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[return: MarshalAs(UnmanagedType.Struct)]
-		object IntersectWith( [In, MarshalAs(UnmanagedType.IDispatch)]
-		object IntersectObject,
-			[In] AcExtendOption option) ;
-
 		[DispId(13)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void ClipBoundary(
-		[In, MarshalAs(UnmanagedType.Struct)] object boundry) ;
+		void ClipBoundary([In, MarshalAs(UnmanagedType.Struct)] object boundry);
 	}
 }
