@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -55,24 +56,16 @@ namespace BackEnd.Tests
             string characters = site.Get("Session.aspx");
             var fields = WebHost.HiddenFields(page);
 
-            string answer = site.Post("Default.aspx", Concat(fields, "TextBox1", " " + characters + " ", "Button1", "Регистрация"));
+            string answer = site.Post("Default.aspx", fields.Concat(new[] { "TextBox1", " " + characters + " ", "Button1", "Регистрация" }).ToArray());
             Assert.Contains("<span id=\"Label1\" style=\"color:Black;\">Верно</span>", answer);
             Assert.Equal("", site.Get("Session.aspx"));
 
             fields = WebHost.HiddenFields(site.Get("Default.aspx"));
             foreach (string typed in new[] { "WRONG1", "" })
             {
-                answer = site.Post("Default.aspx", Concat(fields, "TextBox1", typed, "Button1", "Регистрация"));
+                answer = site.Post("Default.aspx", fields.Concat(new[] { "TextBox1", typed, "Button1", "Регистрация" }).ToArray());
                 Assert.Contains("<span id=\"Label1\" style=\"color:Red;\">Попробуйте еще раз</span>", answer);
             }
-        }
-
-        static string[] Concat(string[] fields, params string[] more)
-        {
-            var all = new string[fields.Length + more.Length];
-            fields.CopyTo(all, 0);
-            more.CopyTo(all, fields.Length);
-            return all;
         }
     }
 
