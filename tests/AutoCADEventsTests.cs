@@ -58,36 +58,36 @@ namespace BackEnd.Tests
         public void ApplicationEventProviderKeepsTheRules()
         {
             ProviderRules(typeof(_DAcadApplicationEvents), c => new _DAcadApplicationEvents_EventProvider(c),
-                (p, l) => ((_DAcadApplicationEvents_EventProvider)p).add_SysVarChanged(l.SysVarChanged),
-                (p, l) => ((_DAcadApplicationEvents_EventProvider)p).remove_SysVarChanged(l.SysVarChanged));
+                (p, l) => ((_DAcadApplicationEvents_Event)p).SysVarChanged += l.SysVarChanged,
+                (p, l) => ((_DAcadApplicationEvents_Event)p).SysVarChanged -= l.SysVarChanged);
         }
 
         [Fact]
         public void DocumentEventProviderKeepsTheRules()
         {
             ProviderRules(typeof(_DAcadDocumentEvents), c => new _DAcadDocumentEvents_EventProvider(c),
-                (p, l) => ((_DAcadDocumentEvents_EventProvider)p).add_ObjectErased(l.ObjectErased),
-                (p, l) => ((_DAcadDocumentEvents_EventProvider)p).remove_ObjectErased(l.ObjectErased));
+                (p, l) => ((_DAcadDocumentEvents_Event)p).ObjectErased += l.ObjectErased,
+                (p, l) => ((_DAcadDocumentEvents_Event)p).ObjectErased -= l.ObjectErased);
         }
 
         [Fact]
         public void ObjectEventProviderKeepsTheRules()
         {
             ProviderRules(typeof(IAcadObjectEvents), c => new IAcadObjectEvents_EventProvider(c),
-                (p, l) => ((IAcadObjectEvents_EventProvider)p).Modified += l.Modified,
-                (p, l) => ((IAcadObjectEvents_EventProvider)p).Modified -= l.Modified);
+                (p, l) => ((IAcadObjectEvents_Event)p).Modified += l.Modified,
+                (p, l) => ((IAcadObjectEvents_Event)p).Modified -= l.Modified);
         }
 
         [Fact]
         public void SinkHelpersCallTheirDelegatesWithTheEventArguments()
         {
             var container = new FakeConnectionPointContainer();
-            var application = new _DAcadApplicationEvents_EventProvider(container);
-            var document = new _DAcadDocumentEvents_EventProvider(container);
+            _DAcadApplicationEvents_Event application = new _DAcadApplicationEvents_EventProvider(container);
+            _DAcadDocumentEvents_Event document = new _DAcadDocumentEvents_EventProvider(container);
             Listener changed = new Listener(), quit = new Listener(), menu = new Listener(), other = new Listener();
-            application.add_SysVarChanged(changed.SysVarChanged);
-            application.add_BeginQuit(quit.BeginQuit);
-            document.add_BeginShortcutMenuDefault(menu.BeginShortcutMenuDefault);
+            application.SysVarChanged += changed.SysVarChanged;
+            application.BeginQuit += quit.BeginQuit;
+            document.BeginShortcutMenuDefault += menu.BeginShortcutMenuDefault;
             var applicationSinks = container.Points[0].Sinks.Cast<_DAcadApplicationEvents>().ToList();
 
             applicationSinks[0].SysVarChanged("ORTHOMODE", 1);

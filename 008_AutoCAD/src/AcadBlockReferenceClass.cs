@@ -10,6 +10,9 @@ namespace AutoCAD
 	[Guid("2928D4A3-CA93-11D1-B60F-0060B087E235")]
 	public partial class AcadBlockReferenceClass : IAcadBlockReference, AcadBlockReference, IAcadObjectEvents_Event
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		// Methods:
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1026)]

@@ -13,6 +13,9 @@ namespace AutoCAD
 	[DefaultMember("Item")]
 	public partial class AcadBlocksClass : IAcadBlocks, AcadBlocks, IAcadObjectEvents_Event, IEnumerable
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		// Methods:
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1026)]

@@ -10,6 +10,9 @@ namespace AutoCAD
 	[Guid("2928D4A5-CA93-11D1-B60F-0060B087E235")]
 	public partial class AcadCircleClass : IAcadCircle, AcadCircle, IAcadObjectEvents_Event
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		// Methods:
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1026)]

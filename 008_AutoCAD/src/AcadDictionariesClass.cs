@@ -12,6 +12,9 @@ namespace AutoCAD
   [DefaultMember("Item")]
   public class AcadDictionariesClass : IAcadDictionaries, AcadDictionaries, IAcadObjectEvents_Event, System.Collections.IEnumerable
   {
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1026)]
     public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);

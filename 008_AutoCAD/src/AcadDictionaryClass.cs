@@ -13,6 +13,9 @@ namespace AutoCAD
   [ClassInterface(ClassInterfaceType.None)]
   public class AcadDictionaryClass : IAcadDictionary, AcadDictionary, IAcadObjectEvents_Event, IEnumerable
   {
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [DispId(1026)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern void GetXData([MarshalAs(UnmanagedType.BStr), In] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);

@@ -10,6 +10,9 @@ namespace AutoCAD
   [ClassInterface(ClassInterfaceType.None)]
   public class AcadDim3PointAngularClass : IAcadDim3PointAngular, AcadDim3PointAngular, IAcadObjectEvents_Event
   {
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [TypeLibFunc((short) 64U)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1141)]

@@ -20,6 +20,9 @@ namespace AutoCAD
     [ComImport, Guid("2928D4A9-CA93-11D1-B60F-0060B087E235"), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0"), ClassInterface(ClassInterfaceType.None)]
     public class AcadDimAngularClass : IAcadDimAngular, AcadDimAngular, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         /// <summary>
         /// AppName travels as a BSTR. The server fills both out parameters as VARIANTs, so callers
         /// must inspect or cast the returned objects before use.

@@ -14,6 +14,9 @@ namespace AutoCAD
     [ComImport, Guid("2928D4AB-CA93-11D1-B60F-0060B087E235"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
     public class AcadDimDiametricClass : IAcadDimDiametric, AcadDimDiametric, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         /// <summary>
         /// Methods are virtual extern with InternalCall because a ComImport class may not carry
         /// method bodies. The runtime supplies each implementation as an interop stub.

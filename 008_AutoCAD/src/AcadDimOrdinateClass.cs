@@ -19,6 +19,9 @@ namespace AutoCAD
     [ComImport, Guid("2928D4AD-CA93-11D1-B60F-0060B087E235"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\x0\0")]
     public class AcadDimOrdinateClass : IAcadDimOrdinate, AcadDimOrdinate, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
         public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
         [DispId(0x403), MethodImpl(MethodImplOptions.InternalCall)]

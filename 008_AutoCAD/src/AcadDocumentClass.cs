@@ -11,6 +11,61 @@ namespace AutoCAD
   [ComImport]
   public class AcadDocumentClass : IAcadDocument, AcadDocument, _DAcadDocumentEvents_Event
   {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginSaveEventHandler BeginSave;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_EndSaveEventHandler EndSave;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginCommandEventHandler BeginCommand;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_EndCommandEventHandler EndCommand;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginLispEventHandler BeginLisp;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_EndLispEventHandler EndLisp;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_LispCancelledEventHandler LispCancelled;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_SelectionChangedEventHandler SelectionChanged;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_ActivateEventHandler Activate;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_DeactivateEventHandler Deactivate;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginRightClickEventHandler BeginRightClick;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler BeginShortcutMenuDefault;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler BeginShortcutMenuEdit;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler BeginShortcutMenuCommand;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler BeginShortcutMenuGrip;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler BeginShortcutMenuOsnap;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_EndShortcutMenuEventHandler EndShortcutMenu;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginDoubleClickEventHandler BeginDoubleClick;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_ObjectAddedEventHandler ObjectAdded;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_ObjectErasedEventHandler ObjectErased;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_ObjectModifiedEventHandler ObjectModified;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginPlotEventHandler BeginPlot;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_EndPlotEventHandler EndPlot;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_LayoutSwitchedEventHandler LayoutSwitched;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_WindowChangedEventHandler WindowChanged;
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event _DAcadDocumentEvents_BeginCloseEventHandler BeginClose;
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Struct)]
     [DispId(4)]
@@ -82,9 +137,10 @@ namespace AutoCAD
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void Regen([In] AcRegenType WhichViewports);
 
+    // Explicit, as the event of _DAcadDocumentEvents_Event holds the name Activate in this class.
     [DispId(57)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void Activate();
+    extern void IAcadDocument.Activate();
 
     [DispId(58)]
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,6 +8,9 @@ namespace AutoCAD;
 [Guid("2928D4B3-CA93-11D1-B60F-0060B087E235")]
 [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 public partial class AcadEllipseClass : IAcadEllipse, AcadEllipse, IAcadObjectEvents_Event {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1026)]
     public virtual extern void GetXData([In] [MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);

@@ -8,6 +8,9 @@ namespace AutoCAD;
 [ClassInterface(ClassInterfaceType.None)]
 [Guid("5B57EEA3-CA9A-11D1-B60F-0060B087E235")]
 public partial class AcadEntityClass : IAcadEntity, AcadEntity, IAcadObjectEvents_Event {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1026)]
     public virtual extern void GetXData([In] [MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);

@@ -12,6 +12,9 @@ namespace AutoCAD
 	[ClassInterface((short) 0)]
 	public class AcadGroupClass : IAcadGroup, AcadGroup, IAcadObjectEvents_Event, IEnumerable
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(0x402)]
 		public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);

@@ -9,6 +9,9 @@ namespace AutoCAD
 	[ClassInterface(ClassInterfaceType.None)]
 	public class AcadHatchClass : IAcadHatch, AcadHatch, IAcadObjectEvents_Event
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		[DispId(0x402)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);

@@ -12,6 +12,9 @@ namespace AutoCAD
     [DefaultMember("Item")]
     public class AcadLineTypesClass : IAcadLineTypes, AcadLineTypes, IAcadObjectEvents_Event, IEnumerable
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)]string AppName, [MarshalAs(UnmanagedType.Struct)]out object XDataType, [MarshalAs(UnmanagedType.Struct)]out object XDataValue);

@@ -10,6 +10,9 @@ namespace AutoCAD
     [ComImport]
     public class AcadMInsertBlockClass : IAcadMInsertBlock, AcadMInsertBlock, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1026)]
         public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)]string AppName, [MarshalAs(UnmanagedType.Struct)]out object XDataType, [MarshalAs(UnmanagedType.Struct)]out object XDataValue);

@@ -10,6 +10,9 @@ namespace AutoCAD
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     public class AcadMLineClass : IAcadMLine, AcadMLine, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [DispId(1026)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)]string AppName, [MarshalAs(UnmanagedType.Struct)]out object XDataType, [MarshalAs(UnmanagedType.Struct)]out object XDataValue);

@@ -7,6 +7,9 @@ namespace AutoCAD {
   [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
   [System.Runtime.InteropServices.GuidAttribute("2928D4BD-CA93-11D1-B60F-0060B087E235")]
   public class AcadMTextClass : IAcadMText, AcadMText, IAcadObjectEvents_Event {
+    [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [System.Runtime.InteropServices.DispIdAttribute(1026)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern void GetXData(

@@ -8,6 +8,9 @@ namespace AutoCAD
     [ComImport]
     public class AcadTraceClass : IAcadTrace, AcadTrace, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         // Methods
         [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -8,6 +8,9 @@ namespace AutoCAD
     [ComImport]
     public class AcadUCSClass : IAcadUCS, AcadUCS, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1028)]
         public virtual extern void Delete();

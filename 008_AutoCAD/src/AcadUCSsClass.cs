@@ -10,6 +10,9 @@ namespace AutoCAD
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0"), DefaultMember("Item"), Guid("A4D59241-F4D6-11D1-A2C8-080009DC639A"), ClassInterface(ClassInterfaceType.None), ComImport()]
     public class AcadUCSsClass : IAcadUCSs, AcadUCSs, IAcadObjectEvents_Event, IEnumerable
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         // Methods
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]

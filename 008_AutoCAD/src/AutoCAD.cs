@@ -8,6 +8,9 @@ namespace AutoCAD
     [Guid("2928D48D-CA93-11D1-B60F-0060B087E235"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0"), ComImport]
     public class AcadTextStyleClass : IAcadTextStyle, AcadTextStyle, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
         [DispId(0x403), MethodImpl(MethodImplOptions.InternalCall)]
@@ -28,6 +31,9 @@ namespace AutoCAD
     [Guid("A4D5923F-F4D6-11D1-A2C8-080009DC639A"), ClassInterface(ClassInterfaceType.None), DefaultMember("Item"), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0"), ComImport]
     public class AcadTextStylesClass : IAcadTextStyles, AcadTextStyles, IAcadObjectEvents_Event, IEnumerable
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
         public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]
@@ -53,6 +59,9 @@ namespace AutoCAD
     [Guid("2928D4D0-CA93-11D1-B60F-0060B087E235"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0"), ComImport]
     public class AcadTextClass : IAcadText, AcadText, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
         public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]
@@ -126,6 +135,9 @@ namespace AutoCAD
     [Guid("2928D4D2-CA93-11D1-B60F-0060B087E235"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0"), ComImport]
     public class AcadToleranceClass : IAcadTolerance, AcadTolerance, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
         public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]

@@ -2,8 +2,8 @@
  * The application's and the document's outgoing event interfaces, whose methods the sink helpers
  * implement, and the delegates those helpers call, one for each event with the event's own
  * arguments. The ..._Event interfaces, which both the COM classes and the event providers list, name
- * the source interface and its provider; as the classes implement none of the events, they declare
- * none.
+ * the source interface and its provider, and declare its events; the runtime hands a subscription
+ * through a COM class to the provider.
  */
 namespace AutoCAD
 {
@@ -13,6 +13,7 @@ namespace AutoCAD
 	[ComVisible(false)]
 	public interface IAcadObjectEvents_Event
 	{
+		event IAcadObjectEvents_ModifiedEventHandler Modified;
 	}
 
 	[ComImport]
@@ -49,6 +50,29 @@ namespace AutoCAD
 	[ComVisible(false)]
 	public interface _DAcadApplicationEvents_Event
 	{
+		event _DAcadApplicationEvents_SysVarChangedEventHandler SysVarChanged;
+		event _DAcadApplicationEvents_NewDrawingEventHandler NewDrawing;
+		event _DAcadApplicationEvents_AppActivateEventHandler AppActivate;
+		event _DAcadApplicationEvents_AppDeactivateEventHandler AppDeactivate;
+		event _DAcadApplicationEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized;
+		event _DAcadApplicationEvents_BeginModalEventHandler BeginModal;
+		event _DAcadApplicationEvents_EndModalEventHandler EndModal;
+		event _DAcadApplicationEvents_BeginQuitEventHandler BeginQuit;
+		event _DAcadApplicationEvents_BeginFileDropEventHandler BeginFileDrop;
+		event _DAcadApplicationEvents_ARXLoadedEventHandler ARXLoaded;
+		event _DAcadApplicationEvents_ARXUnloadedEventHandler ARXUnloaded;
+		event _DAcadApplicationEvents_BeginPlotEventHandler BeginPlot;
+		event _DAcadApplicationEvents_EndPlotEventHandler EndPlot;
+		event _DAcadApplicationEvents_BeginSaveEventHandler BeginSave;
+		event _DAcadApplicationEvents_EndSaveEventHandler EndSave;
+		event _DAcadApplicationEvents_BeginOpenEventHandler BeginOpen;
+		event _DAcadApplicationEvents_EndOpenEventHandler EndOpen;
+		event _DAcadApplicationEvents_BeginCommandEventHandler BeginCommand;
+		event _DAcadApplicationEvents_EndCommandEventHandler EndCommand;
+		event _DAcadApplicationEvents_BeginLispEventHandler BeginLisp;
+		event _DAcadApplicationEvents_EndLispEventHandler EndLisp;
+		event _DAcadApplicationEvents_LispCancelledEventHandler LispCancelled;
+		event _DAcadApplicationEvents_WindowChangedEventHandler WindowChanged;
 	}
 
 	[ComVisible(false)]
@@ -158,6 +182,33 @@ namespace AutoCAD
 	[ComVisible(false)]
 	public interface _DAcadDocumentEvents_Event
 	{
+		event _DAcadDocumentEvents_BeginSaveEventHandler BeginSave;
+		event _DAcadDocumentEvents_EndSaveEventHandler EndSave;
+		event _DAcadDocumentEvents_BeginCommandEventHandler BeginCommand;
+		event _DAcadDocumentEvents_EndCommandEventHandler EndCommand;
+		event _DAcadDocumentEvents_BeginLispEventHandler BeginLisp;
+		event _DAcadDocumentEvents_EndLispEventHandler EndLisp;
+		event _DAcadDocumentEvents_LispCancelledEventHandler LispCancelled;
+		event _DAcadDocumentEvents_SelectionChangedEventHandler SelectionChanged;
+		event _DAcadDocumentEvents_ActivateEventHandler Activate;
+		event _DAcadDocumentEvents_DeactivateEventHandler Deactivate;
+		event _DAcadDocumentEvents_BeginRightClickEventHandler BeginRightClick;
+		event _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler BeginShortcutMenuDefault;
+		event _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler BeginShortcutMenuEdit;
+		event _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler BeginShortcutMenuCommand;
+		event _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler BeginShortcutMenuGrip;
+		event _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler BeginShortcutMenuOsnap;
+		event _DAcadDocumentEvents_EndShortcutMenuEventHandler EndShortcutMenu;
+		event _DAcadDocumentEvents_BeginDoubleClickEventHandler BeginDoubleClick;
+		event _DAcadDocumentEvents_ObjectAddedEventHandler ObjectAdded;
+		event _DAcadDocumentEvents_ObjectErasedEventHandler ObjectErased;
+		event _DAcadDocumentEvents_ObjectModifiedEventHandler ObjectModified;
+		event _DAcadDocumentEvents_BeginPlotEventHandler BeginPlot;
+		event _DAcadDocumentEvents_EndPlotEventHandler EndPlot;
+		event _DAcadDocumentEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized;
+		event _DAcadDocumentEvents_LayoutSwitchedEventHandler LayoutSwitched;
+		event _DAcadDocumentEvents_WindowChangedEventHandler WindowChanged;
+		event _DAcadDocumentEvents_BeginCloseEventHandler BeginClose;
 	}
 
 	[ComVisible(false)]

@@ -10,6 +10,9 @@ namespace AutoCAD
 	[ComImport]
 	public class AcadPolygonMeshClass : IAcadPolygonMesh, AcadPolygonMesh, IAcadObjectEvents_Event
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1026)]
 		public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -110,6 +113,9 @@ namespace AutoCAD
 	[ComImport]
 	public class AcadPolyfaceMeshClass : IAcadPolyfaceMesh, AcadPolyfaceMesh, IAcadObjectEvents_Event
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1026)]
 		public virtual extern void GetXData([In][MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);

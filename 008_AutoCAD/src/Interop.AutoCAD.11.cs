@@ -26,6 +26,9 @@ namespace AutoCAD {
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [Guid("8ACF1DD3-FBCA-11D1-A2C8-080009DC639A")]
     public class AcadRasterImageClass : IAcadRasterImage, AcadRasterImage, IAcadObjectEvents_Event {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         /// <summary>
         /// Returns the extended entity data (XData) attached to the raster image
@@ -214,6 +217,9 @@ namespace AutoCAD {
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [Guid("2928D4C6-CA93-11D1-B60F-0060B087E235")]
     public class AcadRayClass : IAcadRay, AcadRay, IAcadObjectEvents_Event {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         /// <summary>
         /// Returns the extended entity data (XData) attached to the ray
@@ -394,6 +400,9 @@ namespace AutoCAD {
     [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
     [Guid("2928D4C8-CA93-11D1-B60F-0060B087E235")]
     public class AcadRegionClass : IAcadRegion, AcadRegion, IAcadObjectEvents_Event {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         /// <summary>
         /// Returns the extended entity data (XData) attached to the region

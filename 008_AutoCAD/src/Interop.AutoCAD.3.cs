@@ -2254,6 +2254,35 @@ namespace AutoCAD
             // already run it once.
             System.GC.SuppressFinalize(this);
         }
+
+        // The events of the interface, as the runtime adds and removes them through a COM class.
+        event _DAcadDocumentEvents_BeginSaveEventHandler _DAcadDocumentEvents_Event.BeginSave { add { add_BeginSave(value); } remove { remove_BeginSave(value); } }
+        event _DAcadDocumentEvents_EndSaveEventHandler _DAcadDocumentEvents_Event.EndSave { add { add_EndSave(value); } remove { remove_EndSave(value); } }
+        event _DAcadDocumentEvents_BeginCommandEventHandler _DAcadDocumentEvents_Event.BeginCommand { add { add_BeginCommand(value); } remove { remove_BeginCommand(value); } }
+        event _DAcadDocumentEvents_EndCommandEventHandler _DAcadDocumentEvents_Event.EndCommand { add { add_EndCommand(value); } remove { remove_EndCommand(value); } }
+        event _DAcadDocumentEvents_BeginLispEventHandler _DAcadDocumentEvents_Event.BeginLisp { add { add_BeginLisp(value); } remove { remove_BeginLisp(value); } }
+        event _DAcadDocumentEvents_EndLispEventHandler _DAcadDocumentEvents_Event.EndLisp { add { add_EndLisp(value); } remove { remove_EndLisp(value); } }
+        event _DAcadDocumentEvents_LispCancelledEventHandler _DAcadDocumentEvents_Event.LispCancelled { add { add_LispCancelled(value); } remove { remove_LispCancelled(value); } }
+        event _DAcadDocumentEvents_SelectionChangedEventHandler _DAcadDocumentEvents_Event.SelectionChanged { add { add_SelectionChanged(value); } remove { remove_SelectionChanged(value); } }
+        event _DAcadDocumentEvents_ActivateEventHandler _DAcadDocumentEvents_Event.Activate { add { add_Activate(value); } remove { remove_Activate(value); } }
+        event _DAcadDocumentEvents_DeactivateEventHandler _DAcadDocumentEvents_Event.Deactivate { add { add_Deactivate(value); } remove { remove_Deactivate(value); } }
+        event _DAcadDocumentEvents_BeginRightClickEventHandler _DAcadDocumentEvents_Event.BeginRightClick { add { add_BeginRightClick(value); } remove { remove_BeginRightClick(value); } }
+        event _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler _DAcadDocumentEvents_Event.BeginShortcutMenuDefault { add { add_BeginShortcutMenuDefault(value); } remove { remove_BeginShortcutMenuDefault(value); } }
+        event _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler _DAcadDocumentEvents_Event.BeginShortcutMenuEdit { add { add_BeginShortcutMenuEdit(value); } remove { remove_BeginShortcutMenuEdit(value); } }
+        event _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler _DAcadDocumentEvents_Event.BeginShortcutMenuCommand { add { add_BeginShortcutMenuCommand(value); } remove { remove_BeginShortcutMenuCommand(value); } }
+        event _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler _DAcadDocumentEvents_Event.BeginShortcutMenuGrip { add { add_BeginShortcutMenuGrip(value); } remove { remove_BeginShortcutMenuGrip(value); } }
+        event _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler _DAcadDocumentEvents_Event.BeginShortcutMenuOsnap { add { add_BeginShortcutMenuOsnap(value); } remove { remove_BeginShortcutMenuOsnap(value); } }
+        event _DAcadDocumentEvents_EndShortcutMenuEventHandler _DAcadDocumentEvents_Event.EndShortcutMenu { add { add_EndShortcutMenu(value); } remove { remove_EndShortcutMenu(value); } }
+        event _DAcadDocumentEvents_BeginDoubleClickEventHandler _DAcadDocumentEvents_Event.BeginDoubleClick { add { add_BeginDoubleClick(value); } remove { remove_BeginDoubleClick(value); } }
+        event _DAcadDocumentEvents_ObjectAddedEventHandler _DAcadDocumentEvents_Event.ObjectAdded { add { add_ObjectAdded(value); } remove { remove_ObjectAdded(value); } }
+        event _DAcadDocumentEvents_ObjectErasedEventHandler _DAcadDocumentEvents_Event.ObjectErased { add { add_ObjectErased(value); } remove { remove_ObjectErased(value); } }
+        event _DAcadDocumentEvents_ObjectModifiedEventHandler _DAcadDocumentEvents_Event.ObjectModified { add { add_ObjectModified(value); } remove { remove_ObjectModified(value); } }
+        event _DAcadDocumentEvents_BeginPlotEventHandler _DAcadDocumentEvents_Event.BeginPlot { add { add_BeginPlot(value); } remove { remove_BeginPlot(value); } }
+        event _DAcadDocumentEvents_EndPlotEventHandler _DAcadDocumentEvents_Event.EndPlot { add { add_EndPlot(value); } remove { remove_EndPlot(value); } }
+        event _DAcadDocumentEvents_WindowMovedOrResizedEventHandler _DAcadDocumentEvents_Event.WindowMovedOrResized { add { add_WindowMovedOrResized(value); } remove { remove_WindowMovedOrResized(value); } }
+        event _DAcadDocumentEvents_LayoutSwitchedEventHandler _DAcadDocumentEvents_Event.LayoutSwitched { add { add_LayoutSwitched(value); } remove { remove_LayoutSwitched(value); } }
+        event _DAcadDocumentEvents_WindowChangedEventHandler _DAcadDocumentEvents_Event.WindowChanged { add { add_WindowChanged(value); } remove { remove_WindowChanged(value); } }
+        event _DAcadDocumentEvents_BeginCloseEventHandler _DAcadDocumentEvents_Event.BeginClose { add { add_BeginClose(value); } remove { remove_BeginClose(value); } }
     }
 
 }

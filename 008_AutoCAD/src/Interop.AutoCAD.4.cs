@@ -7,6 +7,9 @@ namespace AutoCAD {
 [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
 [System.Runtime.InteropServices.GuidAttribute("2928D497-CA93-11D1-B60F-0060B087E235")]
 public partial class Acad3DFaceClass : IAcad3DFace, Acad3DFace, IAcadObjectEvents_Event {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1026)]
     public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -109,6 +112,9 @@ namespace AutoCAD {
 [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
 [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 public partial class Acad3DPolylineClass : IAcad3DPolyline, Acad3DPolyline, IAcadObjectEvents_Event {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1026)]
     public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -212,6 +218,9 @@ namespace AutoCAD {
 [System.Runtime.InteropServices.ComSourceInterfacesAttribute("AutoCAD.IAcadObjectEvents\0\0")]
 [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 public partial class AcadPolylineClass : IAcadPolyline, AcadPolyline, IAcadObjectEvents_Event {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataType, [Out, MarshalAs(UnmanagedType.Struct)] out object XDataValue);
     [MethodImpl(MethodImplOptions.InternalCall), DispId(0x403)]

@@ -7,6 +7,9 @@ namespace AutoCAD{[ComImport()]
 [Guid("2928D49B-CA93-11D1-B60F-0060B087E235")]
 public class Acad3DSolidClass : IAcad3DSolid, Acad3DSolid, IAcadObjectEvents_Event
 {
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 /// <summary>The IAcadEntity::GetXData method retrieves the extended data (XData) of the specified category, attached to this object.</summary>
 /// <param name="AppName">[Input] Name of the registered application category (case insensitive)</param>
 /// <param name="XDataType">[Output] Array specifying which fields of the resulting buffer are valid and their data types</param>
@@ -160,6 +163,53 @@ public virtual extern Acad3DSolid SliceSolid([In] [MarshalAs(UnmanagedType.Struc
 [Guid("8E75D911-3D21-11D2-85C4-080009A0C626")]
 public class AcadApplicationClass : IAcadApplication, AcadApplication, _DAcadApplicationEvents_Event
 {
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_SysVarChangedEventHandler SysVarChanged;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_NewDrawingEventHandler NewDrawing;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_AppActivateEventHandler AppActivate;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_AppDeactivateEventHandler AppDeactivate;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginModalEventHandler BeginModal;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_EndModalEventHandler EndModal;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginQuitEventHandler BeginQuit;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginFileDropEventHandler BeginFileDrop;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_ARXLoadedEventHandler ARXLoaded;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_ARXUnloadedEventHandler ARXUnloaded;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginPlotEventHandler BeginPlot;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_EndPlotEventHandler EndPlot;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginSaveEventHandler BeginSave;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_EndSaveEventHandler EndSave;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginOpenEventHandler BeginOpen;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_EndOpenEventHandler EndOpen;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginCommandEventHandler BeginCommand;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_EndCommandEventHandler EndCommand;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_BeginLispEventHandler BeginLisp;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_EndLispEventHandler EndLisp;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_LispCancelledEventHandler LispCancelled;
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event _DAcadApplicationEvents_WindowChangedEventHandler WindowChanged;
+
 /// <summary>Returns the list of applications in a semi-colon separated string</summary>
 /// <returns>A string containing all the applications loaded in AutoCAD</returns>
 [MethodImpl(MethodImplOptions.InternalCall)]
@@ -248,6 +298,9 @@ public virtual extern void ZoomPrevious();}
 [Guid("2928D49D-CA93-11D1-B60F-0060B087E235")]
 public class AcadArcClass : IAcadArc, AcadArc, IAcadObjectEvents_Event
 {
+[method: MethodImpl(MethodImplOptions.InternalCall)]
+public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 /// <summary>The IAcadEntity::GetXData method retrieves the extended data (XData) of the specified category, attached to this object.</summary>
 /// <param name="AppName">[Input] Name of the registered application category (case insensitive)</param>
 /// <param name="XDataType">[Output] Array specifying which fields of the resulting buffer are valid and their data types</param>

@@ -6,6 +6,9 @@ namespace AutoCAD
 	[global::System.Runtime.InteropServices.ComSourceInterfaces(typeof(IAcadObjectEvents))]
 	public class AcadAttributeClass : IAcadAttribute, AcadAttribute, IAcadObjectEvents_Event
 	{
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		[global::System.Runtime.InteropServices.DispIdAttribute(1026)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void GetXData([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string AppName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object XDataType, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object XDataValue);
@@ -97,6 +100,9 @@ namespace AutoCAD
 	[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class AcadAttributeReferenceClass : IAcadAttributeReference, AcadAttributeReference, IAcadObjectEvents_Event
 	{
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
 		[global::System.Runtime.InteropServices.DispIdAttribute(1026)]
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		public virtual extern void GetXData([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr), global::System.Runtime.InteropServices.In] string AppName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object XDataType, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object XDataValue);

@@ -10,6 +10,9 @@ namespace AutoCAD
   [ClassInterface(ClassInterfaceType.None)]
   public class AcadDimensionClass : IAcadDimension, AcadDimension, IAcadObjectEvents_Event
   {
+    [method: MethodImpl(MethodImplOptions.InternalCall)]
+    public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
     [DispId(1026)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     public virtual extern void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct), Out] out object XDataType, [MarshalAs(UnmanagedType.Struct), Out] out object XDataValue);

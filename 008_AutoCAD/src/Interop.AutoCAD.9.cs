@@ -12,6 +12,9 @@ namespace AutoCAD
     [ClassInterface(ClassInterfaceType.None)]
     public class AcadObjectClass : IAcadObject, AcadObject, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1026)]
         public virtual extern void GetXData([MarshalAs(UnmanagedType.BStr), In()] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -41,6 +44,9 @@ namespace AutoCAD
     [ComSourceInterfaces(typeof(IAcadObjectEvents))]
     public class AcadPViewportClass : IAcadPViewport, AcadPViewport, IAcadObjectEvents_Event
     {
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1026)]
         public virtual extern void GetXData([MarshalAs(UnmanagedType.BStr), In()] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);

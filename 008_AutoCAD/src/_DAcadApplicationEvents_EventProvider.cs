@@ -1423,5 +1423,30 @@ namespace AutoCAD
         {
             GC.SuppressFinalize(this);
         }
+
+        // The events of the interface, as the runtime adds and removes them through a COM class.
+        event _DAcadApplicationEvents_SysVarChangedEventHandler _DAcadApplicationEvents_Event.SysVarChanged { add { add_SysVarChanged(value); } remove { remove_SysVarChanged(value); } }
+        event _DAcadApplicationEvents_NewDrawingEventHandler _DAcadApplicationEvents_Event.NewDrawing { add { add_NewDrawing(value); } remove { remove_NewDrawing(value); } }
+        event _DAcadApplicationEvents_AppActivateEventHandler _DAcadApplicationEvents_Event.AppActivate { add { add_AppActivate(value); } remove { remove_AppActivate(value); } }
+        event _DAcadApplicationEvents_AppDeactivateEventHandler _DAcadApplicationEvents_Event.AppDeactivate { add { add_AppDeactivate(value); } remove { remove_AppDeactivate(value); } }
+        event _DAcadApplicationEvents_WindowMovedOrResizedEventHandler _DAcadApplicationEvents_Event.WindowMovedOrResized { add { add_WindowMovedOrResized(value); } remove { remove_WindowMovedOrResized(value); } }
+        event _DAcadApplicationEvents_BeginModalEventHandler _DAcadApplicationEvents_Event.BeginModal { add { add_BeginModal(value); } remove { remove_BeginModal(value); } }
+        event _DAcadApplicationEvents_EndModalEventHandler _DAcadApplicationEvents_Event.EndModal { add { add_EndModal(value); } remove { remove_EndModal(value); } }
+        event _DAcadApplicationEvents_BeginQuitEventHandler _DAcadApplicationEvents_Event.BeginQuit { add { add_BeginQuit(value); } remove { remove_BeginQuit(value); } }
+        event _DAcadApplicationEvents_BeginFileDropEventHandler _DAcadApplicationEvents_Event.BeginFileDrop { add { add_BeginFileDrop(value); } remove { remove_BeginFileDrop(value); } }
+        event _DAcadApplicationEvents_ARXLoadedEventHandler _DAcadApplicationEvents_Event.ARXLoaded { add { add_ARXLoaded(value); } remove { remove_ARXLoaded(value); } }
+        event _DAcadApplicationEvents_ARXUnloadedEventHandler _DAcadApplicationEvents_Event.ARXUnloaded { add { add_ARXUnloaded(value); } remove { remove_ARXUnloaded(value); } }
+        event _DAcadApplicationEvents_BeginPlotEventHandler _DAcadApplicationEvents_Event.BeginPlot { add { add_BeginPlot(value); } remove { remove_BeginPlot(value); } }
+        event _DAcadApplicationEvents_EndPlotEventHandler _DAcadApplicationEvents_Event.EndPlot { add { add_EndPlot(value); } remove { remove_EndPlot(value); } }
+        event _DAcadApplicationEvents_BeginSaveEventHandler _DAcadApplicationEvents_Event.BeginSave { add { add_BeginSave(value); } remove { remove_BeginSave(value); } }
+        event _DAcadApplicationEvents_EndSaveEventHandler _DAcadApplicationEvents_Event.EndSave { add { add_EndSave(value); } remove { remove_EndSave(value); } }
+        event _DAcadApplicationEvents_BeginOpenEventHandler _DAcadApplicationEvents_Event.BeginOpen { add { add_BeginOpen(value); } remove { remove_BeginOpen(value); } }
+        event _DAcadApplicationEvents_EndOpenEventHandler _DAcadApplicationEvents_Event.EndOpen { add { add_EndOpen(value); } remove { remove_EndOpen(value); } }
+        event _DAcadApplicationEvents_BeginCommandEventHandler _DAcadApplicationEvents_Event.BeginCommand { add { add_BeginCommand(value); } remove { remove_BeginCommand(value); } }
+        event _DAcadApplicationEvents_EndCommandEventHandler _DAcadApplicationEvents_Event.EndCommand { add { add_EndCommand(value); } remove { remove_EndCommand(value); } }
+        event _DAcadApplicationEvents_BeginLispEventHandler _DAcadApplicationEvents_Event.BeginLisp { add { add_BeginLisp(value); } remove { remove_BeginLisp(value); } }
+        event _DAcadApplicationEvents_EndLispEventHandler _DAcadApplicationEvents_Event.EndLisp { add { add_EndLisp(value); } remove { remove_EndLisp(value); } }
+        event _DAcadApplicationEvents_LispCancelledEventHandler _DAcadApplicationEvents_Event.LispCancelled { add { add_LispCancelled(value); } remove { remove_LispCancelled(value); } }
+        event _DAcadApplicationEvents_WindowChangedEventHandler _DAcadApplicationEvents_Event.WindowChanged { add { add_WindowChanged(value); } remove { remove_WindowChanged(value); } }
     }
 }

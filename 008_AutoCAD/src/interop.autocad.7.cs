@@ -11,6 +11,9 @@ namespace AutoCAD
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2928D4AF-CA93-11D1-B60F-0060B087E235")]
     public class AcadDimRadialClass : IAcadDimRadial, AcadDimRadial, IAcadObjectEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1026)]
@@ -102,6 +105,9 @@ namespace AutoCAD
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2928D4B1-CA93-11D1-B60F-0060B087E235")]
     public class AcadDimRotatedClass : IAcadDimRotated, AcadDimRotated, IAcadObjectEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1026)]
@@ -193,6 +199,9 @@ namespace AutoCAD
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("2928D483-CA93-11D1-B60F-0060B087E235")]
     public class AcadDimStyleClass : IAcadDimStyle, AcadDimStyle, IAcadObjectEvents_Event {
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1026)]
@@ -227,6 +236,9 @@ namespace AutoCAD
     [System.Reflection.DefaultMemberAttribute("Item")]
     [System.Runtime.InteropServices.GuidAttribute("A4D59239-F4D6-11D1-A2C8-080009DC639A")]
     public class AcadDimStylesClass : IAcadDimStyles, AcadDimStyles, IAcadObjectEvents_Event, System.Collections.IEnumerable {
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
+
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1026)]
