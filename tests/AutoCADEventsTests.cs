@@ -19,7 +19,8 @@ namespace BackEnd.Tests
 
         // The rules every provider keeps: one helper and one Advise an add; a remove unadvises the
         // first helper with an equal delegate only; a remove of what was never added does nothing;
-        // the point is released with the last helper and looked up again by the next add.
+        // the point is released with the last helper and looked up again by the next add; a dispose
+        // unadvises what is still advised and releases the point.
         static void ProviderRules(Type source, Func<object, object> provider, Action<object, Listener> add, Action<object, Listener> remove)
         {
             var container = new FakeConnectionPointContainer();
@@ -52,6 +53,10 @@ namespace BackEnd.Tests
             add(events, b);
             Assert.Equal(2, container.LookedUp.Count);
             Assert.Single(container.Points[1].Sinks);
+
+            ((IDisposable)events).Dispose();
+            Assert.Equal(new[] { 1 }, container.Points[1].Unadvised);
+            Assert.True(container.Points[1].Released);
         }
 
         [Fact]

@@ -2244,11 +2244,23 @@ namespace AutoCAD
         }
 
         /// <summary>
-        /// Runs the class's Finalize method directly and then keeps the garbage collector from
-        /// calling it a second time.
+        /// Unadvises every helper still in the list and releases the connection point, as the
+        /// removal of the last handler does. Then runs the class's Finalize method directly and
+        /// keeps the garbage collector from calling it a second time.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (_DAcadDocumentEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             // Without this call the finalizer would run again during collection, after Dispose had
             // already run it once.

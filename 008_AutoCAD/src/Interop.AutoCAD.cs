@@ -92,6 +92,17 @@ namespace AutoCAD
 		}
 		public void Dispose()
 		{
+			lock (this)
+			{
+				if (null != m_ConnectionPoint)
+				{
+					foreach (IAcadObjectEvents_SinkHelper helper in m_aEventSinkHelpers)
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
 			typeof(object).GetMethod("Finalize", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			global::System.GC.SuppressFinalize(this);
 		}

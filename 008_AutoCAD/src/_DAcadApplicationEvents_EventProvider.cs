@@ -16,8 +16,8 @@ namespace AutoCAD
 
     /// <summary>
     /// The container is set once at construction and kept for the provider's life. The connection
-    /// point and helper list exist only from the first add until the last helper is removed, and
-    /// both are null together outside that window.
+    /// point and helper list exist only from the first add until the last helper is removed or the
+    /// provider is disposed, and both are null together outside that window.
     /// </summary>
     internal sealed class _DAcadApplicationEvents_EventProvider : _DAcadApplicationEvents_Event, IDisposable
     {
@@ -1416,11 +1416,23 @@ namespace AutoCAD
         }
 
         /// <summary>
-        /// Only suppresses finalization. Helpers stay advised and the connection point and
-        /// container stay referenced until each handler is removed through its own remove method.
+        /// Unadvises every helper still in the list and releases the connection point, as the
+        /// removal of the last handler does, then suppresses finalization. The container stays,
+        /// as it does after that removal.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_DAcadApplicationEvents_SinkHelper helper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
 
