@@ -100,6 +100,7 @@ namespace Капча
 
 			for (int K = 0; K <= Width; K += 15)
 				Графика.DrawLine(Перо, K, 0, K, Height);
+			Перо.Dispose();
 
 			int Количество = (int)Math.Round((decimal)(Width * Height / 10), 0);
 
