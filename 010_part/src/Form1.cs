@@ -113,10 +113,11 @@ namespace График
             int ВертПроменуток = ДлинаВертОси / 10;
             Point p3 = new Point(ОтступСлева - 5, p1.Y - ВертПроменуток);
             Point p4 = new Point(ОтступСлева, p1.Y - ВертПроменуток);
+            Font Шрифт = new Font("Arial", 8);
             for (int i = 1; i <= 10; i++)
             {
                 Графика.DrawLine(ВертикальныйКарандаш, p3, p4);
-                Графика.DrawString((i * 100).ToString(),new Font("Arial", 8), Brushes.Black, 2, p3.Y - 5);
+                Графика.DrawString((i * 100).ToString(),Шрифт, Brushes.Black, 2, p3.Y - 5);
                 p3.Y = p3.Y - ВертПроменуток;
                 p4.Y = p4.Y - ВертПроменуток;
             }
@@ -125,9 +126,11 @@ namespace График
             int х = ОтступСлева + 18;
             for (int i = 0; i <= Months.Length - 1; i++)
             {
-                Графика.DrawString(Months[i], new Font("Arial", 8), Brushes.Black, х, YГоризОси + 4);
+                Графика.DrawString(Months[i], Шрифт, Brushes.Black, х, YГоризОси + 4);
                 х = х + (int)ГоризШаг;
             }
+            Шрифт.Dispose();
+            ВертикальныйКарандаш.Dispose();
         }
         private void РисуемГоризЛинии()
         {
@@ -190,6 +193,7 @@ namespace График
                 Графика.DrawEllipse(Карандаш, SalesX + (int)ГоризШаг * i - 2,
                 Sales_y[i] - 2, 4, 4);
             }
+            Карандаш.Dispose();
         }
         /// <summary>
         /// Clean up any resources being used.
