@@ -102,7 +102,7 @@ namespace Капча
 				Графика.DrawLine(Перо, K, 0, K, Height);
 			Перо.Dispose();
 
-			int Количество = (int)Math.Round((decimal)(Width * Height / 10), 0);
+			int Количество = Width * Height / 10;
 
 			for (int K = 0; K < Количество; K++)
 			{
@@ -120,19 +120,19 @@ namespace Капча
 
 			int Количество_срисованного = СлучСтрока.Length;
 
-			Font XDFont = new Font("Arial", 20);
-			Font XDFontItalic = new Font("Arial", 20, FontStyle.Italic);
+			Font Шрифт = new Font("Arial", 20);
+			Font НаклонныйШрифт = new Font("Arial", 20, FontStyle.Italic);
 
 			for (int K = 0; K < Количество_срисованного; K++)
 			{
 				Rectangle Прямоугольник = new Rectangle(new Point(K * 22, 2), new Size(24, 36));
 				string StringCh = Рисуемые_Символы[K].ToString();
 
-				if (Четное(K)) Графика.DrawString(StringCh, XDFont, Цвет_Рис, Прямоугольник);
-				else Графика.DrawString(StringCh, XDFontItalic, Цвет_Рис, Прямоугольник);
+				if (Четное(K)) Графика.DrawString(StringCh, Шрифт, Цвет_Рис, Прямоугольник);
+				else Графика.DrawString(StringCh, НаклонныйШрифт, Цвет_Рис, Прямоугольник);
 			}
-			XDFont.Dispose();
-			XDFontItalic.Dispose();
+			Шрифт.Dispose();
+			НаклонныйШрифт.Dispose();
 		}
 		string СлучайнаяСтрока()
 		{
