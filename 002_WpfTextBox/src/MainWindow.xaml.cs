@@ -21,10 +21,10 @@ namespace WpfTextBoxОрфография {
             textBox1.TextWrapping = System.Windows.TextWrapping.Wrap;
             textBox1.AcceptsReturn = true;
             // Словари могут быть добавлены во время выполнения
-            var typeDir = System.Windows.Controls.SpellCheck.GetCustomDictionaries((System.Windows.Controls.Primitives.TextBoxBase)textBox1); //TextBox
+            var dictionaries = System.Windows.Controls.SpellCheck.GetCustomDictionaries(textBox1);
 
             // путь к внешнему локальному файлу словаря должен иметь формат file://localpath/customDictionary.lex
-   		      	typeDir.Add((object)new System.Uri( "C://dic.lex"));		
+            dictionaries.Add(new System.Uri("C://dic.lex"));
             
         }
     }
