@@ -123,11 +123,11 @@ namespace График
             }
 
             // Вывожу подписи по оси Месяцев
-            int х = ОтступСлева + 18;
+            int x = ОтступСлева + 18;
             for (int i = 0; i <= Months.Length - 1; i++)
             {
-                Графика.DrawString(Months[i], Шрифт, Brushes.Black, х, YГоризОси + 4);
-                х = х + (int)ГоризШаг;
+                Графика.DrawString(Months[i], Шрифт, Brushes.Black, x, YГоризОси + 4);
+                x = x + (int)ГоризШаг;
             }
             Шрифт.Dispose();
             ВертикальныйКарандаш.Dispose();
