@@ -25,7 +25,7 @@ namespace WpfПроигрыватель
             button1.Focus();
             button1.Content = "Play";
             button2.Content = "Pause";
-            button3.Content = "Stop"; ;
+            button3.Content = "Stop";
             textBlock1.Margin = new Thickness(10, 13, 10, 0);
             textBlock1.Text = "Громкость:";
             textBlock1.FontSize = 12;
@@ -38,7 +38,7 @@ namespace WpfПроигрыватель
             mediaElement1.Width = 400; 
             mediaElement1.Height = 340;
             mediaElement1.HorizontalAlignment = HorizontalAlignment.Left;
-            mediaElement1.LoadedBehavior = System.Windows.Controls.MediaState.Manual;
+            mediaElement1.LoadedBehavior = MediaState.Manual;
             mediaElement1.UnloadedBehavior = MediaState.Stop;
             mediaElement1.Stretch = Stretch.Fill;
         }
