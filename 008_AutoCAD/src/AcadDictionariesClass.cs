@@ -34,7 +34,7 @@ namespace AutoCAD
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1141)]
-    [TypeLibFunc((short) 64U)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void Erase();
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -43,7 +43,7 @@ namespace AutoCAD
     public virtual extern AcadObject Item([In][MarshalAs(UnmanagedType.Struct)] object Index);
 
     [DispId(-4)]
-    [TypeLibFunc((short) 65U)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     public virtual extern System.Collections.IEnumerator GetEnumerator();

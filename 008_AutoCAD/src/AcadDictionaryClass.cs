@@ -40,7 +40,7 @@ namespace AutoCAD
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern AcadObject Item([MarshalAs(UnmanagedType.Struct), In] object Index);
     [DispId(-4)]
-    [TypeLibFunc(65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern IEnumerator GetEnumerator();
@@ -66,7 +66,7 @@ namespace AutoCAD
     public virtual extern AcadXRecord AddXRecord([MarshalAs(UnmanagedType.BStr), In] string Keyword);
     [DispId(1141)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void Erase();
   }
 }

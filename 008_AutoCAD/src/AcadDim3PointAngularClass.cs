@@ -13,7 +13,7 @@ namespace AutoCAD
     [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     public virtual extern event IAcadObjectEvents_ModifiedEventHandler Modified;
 
-    [TypeLibFunc((short) 64U)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
     [DispId(1141)]
     public virtual extern void Erase();

@@ -28,7 +28,7 @@ namespace AutoCAD
     public virtual extern AcadDictionary GetExtensionDictionary();
     [DispId(1141)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 64U)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     public virtual extern void Erase();
     [DispId(1285)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

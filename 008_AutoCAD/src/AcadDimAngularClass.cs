@@ -36,7 +36,7 @@ namespace AutoCAD
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// The result comes back as a VARIANT and arrives as a plain object, so callers cast it to

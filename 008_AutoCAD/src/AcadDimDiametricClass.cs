@@ -38,7 +38,7 @@ namespace AutoCAD
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -35,7 +35,7 @@ namespace AutoCAD
         /// Erase and Delete are separate dispatch members. TypeLibFunc carries the type-library
         /// flags recorded for Erase.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -9,7 +9,7 @@ namespace AutoCAD
 	[Guid("B49978B7-F971-11D1-A2C8-080009DC639A")]
 	[ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 	[DefaultMember("Item")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class AcadGroupClass : IAcadGroup, AcadGroup, IAcadObjectEvents_Event, IEnumerable
 	{
 		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -30,7 +30,7 @@ namespace AutoCAD
 		public virtual extern AcadDictionary GetExtensionDictionary();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(0x485)]
-		[TypeLibFunc((short) 0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		public virtual extern void Erase();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(0)]
@@ -38,7 +38,7 @@ namespace AutoCAD
 		public virtual extern AcadEntity Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(-4)]
-		[TypeLibFunc((short) 0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public virtual extern IEnumerator GetEnumerator();
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace AutoCAD
 	[ComImport]
 	[Guid("B49978B9-F971-11D1-A2C8-080009DC639A")]
 	[ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[DefaultMember("Item")]
 	public class AcadGroupsClass : IAcadGroups, AcadGroups, IAcadObjectEvents_Event, IEnumerable
 	{
@@ -28,7 +28,7 @@ namespace AutoCAD
 		[DispId(0x409)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern AcadDictionary GetExtensionDictionary();
-		[TypeLibFunc((short) 0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(0x485)]
 		public virtual extern void Erase();
@@ -36,7 +36,7 @@ namespace AutoCAD
 		[DispId(0)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern AcadGroup Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-		[TypeLibFunc((short) 0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		[DispId(-4)]

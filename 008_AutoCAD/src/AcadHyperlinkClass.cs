@@ -5,7 +5,7 @@ namespace AutoCAD
 
 	[ComImport]
 	[Guid("B2547D95-CA93-11D1-B60F-0060B087E235")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class AcadHyperlinkClass : IAcadHyperlink, AcadHyperlink
 	{
 		[DispId(4)]

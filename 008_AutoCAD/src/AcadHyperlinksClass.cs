@@ -8,7 +8,7 @@ namespace AutoCAD
 	[ComImport]
 	[DefaultMember("Item")]
 	[Guid("B2547D93-056E-11D2-B651-0060B087E235")]
-	[ClassInterface((short) 0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class AcadHyperlinksClass : IAcadHyperlinks, AcadHyperlinks, IEnumerable
 	{
 		[DispId(0)]
@@ -17,7 +17,7 @@ namespace AutoCAD
 		public virtual extern AcadHyperlink Item([In] int Index);
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[TypeLibFunc((short) 0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
 		public virtual extern IEnumerator GetEnumerator();
 		[DispId(3)]

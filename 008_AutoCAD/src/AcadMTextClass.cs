@@ -52,7 +52,7 @@ namespace AutoCAD {
     ///    <para>Erases the text object</para>
     /// </summary>
     [System.Runtime.InteropServices.DispIdAttribute(1141)]
-    [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+    [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     public virtual extern void Erase();
     

@@ -6,7 +6,7 @@ namespace AutoCAD
     using System.Runtime.InteropServices;
     using System.Reflection;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("2928D4A2-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D4A2-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadBlockReference : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -17,7 +17,7 @@ namespace AutoCAD
         void Delete();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)][return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)][return: MarshalAs(UnmanagedType.Struct)]
         object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
@@ -55,7 +55,7 @@ namespace AutoCAD
         object GetConstantAttributes();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("A1617E98-FB21-11D1-A2C8-080009DC639A"), DefaultMember("Item")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A1617E98-FB21-11D1-A2C8-080009DC639A"), DefaultMember("Item")]
     public interface IAcadBlocks : IAcadObject, IEnumerable
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -66,17 +66,17 @@ namespace AutoCAD
         void Delete();
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
         AcadBlock Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x41)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         AcadBlock Add([In, MarshalAs(UnmanagedType.Struct)] object InsertionPoint, [In, MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
-    [ComImport, Guid("2928D4A4-CA93-11D1-B60F-0060B087E235"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("2928D4A4-CA93-11D1-B60F-0060B087E235"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadCircle : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -87,7 +87,7 @@ namespace AutoCAD
         void Delete();
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x475), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)][return: MarshalAs(UnmanagedType.Struct)]
         object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);
@@ -121,7 +121,7 @@ namespace AutoCAD
         object Offset([In] double Distance);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("B9A2B985-2805-11D2-B678-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B9A2B985-2805-11D2-B678-0060B087E235")]
     public interface IAcadDatabase
     {
         [return: MarshalAs(UnmanagedType.Struct)][DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
@@ -132,7 +132,7 @@ namespace AutoCAD
         object ObjectIdToObject([In] int ObjectID);
     }
 
-    [ComImport, DefaultMember("Item"), TypeLibType((short) 0x1040), Guid("A4D5923A-F4D6-11D1-A2C8-080009DC639A")]
+    [ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A4D5923A-F4D6-11D1-A2C8-080009DC639A")]
     public interface IAcadDictionaries : IAcadObject, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -143,11 +143,11 @@ namespace AutoCAD
         void Delete();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x409)][return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x475), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)][return: MarshalAs(UnmanagedType.Interface)]
         AcadObject Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(0x41)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)][MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         AcadDictionary Add([In, MarshalAs(UnmanagedType.BStr)] string Name);

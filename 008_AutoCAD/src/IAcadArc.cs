@@ -2,7 +2,7 @@ namespace AutoCAD {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2928D49C-CA93-11D1-B60F-0060B087E235")]
     [ComImport]
     public interface IAcadArc : IAcadEntity {
@@ -21,7 +21,7 @@ namespace AutoCAD {
         AcadDictionary GetExtensionDictionary();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(1285)]

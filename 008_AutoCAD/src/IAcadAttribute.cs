@@ -2,7 +2,7 @@ namespace AutoCAD {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2928D49E-CA93-11D1-B60F-0060B087E235")]
     [ComImport]
     public interface IAcadAttribute : IAcadEntity {
@@ -19,7 +19,7 @@ namespace AutoCAD {
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         AcadDictionary GetExtensionDictionary();
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();

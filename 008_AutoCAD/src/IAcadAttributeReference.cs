@@ -1,7 +1,7 @@
 namespace AutoCAD {
     using System.Runtime.InteropServices;
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2928D4A0-CA93-11D1-B60F-0060B087E235")]
     [ComImport]
     public interface IAcadAttributeReference : IAcadEntity {
@@ -20,7 +20,7 @@ namespace AutoCAD {
         AcadDictionary GetExtensionDictionary();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [DispId(1285)]

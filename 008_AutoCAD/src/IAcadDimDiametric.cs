@@ -4,7 +4,7 @@ namespace AutoCAD {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("2928D4AA-CA93-11D1-B60F-0060B087E235")]
     [ComImport()]
     public interface IAcadDimDiametric : IAcadDimension {
@@ -30,7 +30,7 @@ namespace AutoCAD {
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace AutoCAD {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(4160), Guid("2928D4B0-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D4B0-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadDimRotated : IAcadDimension {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1026)]
         void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -15,7 +15,7 @@ namespace AutoCAD {
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1141)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1285)]
         [return: MarshalAs(UnmanagedType.Struct)]

@@ -3,7 +3,7 @@ namespace AutoCAD {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("2928D482-CA93-11D1-B60F-0060B087E235"), TypeLibType(4160), ComImport]
+    [Guid("2928D482-CA93-11D1-B60F-0060B087E235"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAcadDimStyle : IAcadObject {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1026)]
         void GetXData([In, MarshalAs(UnmanagedType.BStr)] string AppName, [MarshalAs(UnmanagedType.Struct)] out object XDataType, [MarshalAs(UnmanagedType.Struct)] out object XDataValue);
@@ -15,7 +15,7 @@ namespace AutoCAD {
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1141)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(2)]
         void CopyFrom([In, MarshalAs(UnmanagedType.IDispatch)] object StyleSource);

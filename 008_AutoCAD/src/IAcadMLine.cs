@@ -4,7 +4,7 @@ namespace AutoCAD
   using System.Runtime.InteropServices;
   using System.Runtime.CompilerServices;
   [Guid("2928D4E4-CA93-11D1-B60F-0060B087E235")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IAcadMLine : IAcadEntity
   {
@@ -23,7 +23,7 @@ namespace AutoCAD
     AcadDictionary GetExtensionDictionary();
     [DispId(1141)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void Erase();
     [DispId(1285)]
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace AutoCAD
   using System;
   using System.Runtime.InteropServices;
   using System.Runtime.CompilerServices;
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   [Guid("2928D4BC-CA93-11D1-B60F-0060B087E235")]
   public interface IAcadMText : IAcadEntity
@@ -21,7 +21,7 @@ namespace AutoCAD
     [return: MarshalAs(UnmanagedType.Interface)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     AcadDictionary GetExtensionDictionary();
-    [TypeLibFunc(64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(1141)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Erase();

@@ -8,7 +8,7 @@ namespace AutoCAD
 
   [Guid("61BA8C60-59F2-11D1-A2FB-080009A0C626")]
   [DefaultMember("Item")]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IAcadMenuBar : IEnumerable
   {
@@ -17,7 +17,7 @@ namespace AutoCAD
     [MethodImpl(MethodImplOptions.InternalCall)]
     AcadPopupMenu Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
-    [TypeLibFunc(65)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [DispId(-4)]
     [MethodImpl(MethodImplOptions.InternalCall)]

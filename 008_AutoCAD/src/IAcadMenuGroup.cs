@@ -4,7 +4,7 @@ namespace AutoCAD
   using System.Runtime.InteropServices;
   using System.Runtime.CompilerServices;
 
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("61BA8C52-59F2-11D1-A2FB-080009A0C626")]
   [ComImport]
   public interface IAcadMenuGroup

@@ -4,7 +4,7 @@ namespace AutoCAD
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(0x1040), ComImport, Guid("2928D4C3-CA93-11d1-B60F-0060B087E235")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport, Guid("2928D4C3-CA93-11d1-B60F-0060B087E235")]
     public interface IAcadPolygonMesh : IAcadEntity
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -15,7 +15,7 @@ namespace AutoCAD
         void Delete();
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x475)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
         void Erase();
         [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
         object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);

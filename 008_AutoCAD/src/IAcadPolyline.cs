@@ -4,7 +4,7 @@ namespace AutoCAD
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("2928D4C0-CA93-11d1-B60F-0060B087E235"), ComImport, TypeLibType(0x1040)]
+    [Guid("2928D4C0-CA93-11d1-B60F-0060B087E235"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadPolyline : IAcadEntity
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -15,7 +15,7 @@ namespace AutoCAD
         void Delete();
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x475)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)] [return: MarshalAs(UnmanagedType.Struct)]
         object ArrayPolar([In] int NumberOfObjects, [In] double AngleToFill, [In, MarshalAs(UnmanagedType.Struct)] object CenterPoint);

@@ -16,7 +16,7 @@ namespace AutoCAD
     /// through its vtable and through IDispatch. The GUID must equal the native interface ID, or a
     /// cast from a COM object to this interface fails.
     /// </summary>
-    [ComImport, Guid("2928D4C9-CA93-11D1-B60F-0060B087E235"), TypeLibType(4160)]
+    [ComImport, Guid("2928D4C9-CA93-11D1-B60F-0060B087E235"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadShape : IAcadEntity
     {
         /// <summary>
@@ -41,7 +41,7 @@ namespace AutoCAD
         /// TypeLibFunc 0x40 marks Erase as hidden in the type library, but it stays callable from
         /// managed code like any other member here.
         /// </summary>
-        [TypeLibFunc(0x40), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x507)]

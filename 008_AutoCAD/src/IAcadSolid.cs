@@ -16,7 +16,7 @@ namespace AutoCAD
     /// IAcadSolid becomes a QueryInterface for this ID and fails when the object does not expose
     /// it.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("2928D4CB-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D4CB-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadSolid : IAcadEntity
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -28,7 +28,7 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
         AcadDictionary GetExtensionDictionary();
-        [TypeLibFunc(0x40), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         /// <summary>
         /// The array result comes back as a VARIANT boxed into object, so its element type has to

@@ -15,7 +15,7 @@ namespace AutoCAD
     /// The dual and dispatchable flags (4160) let late-bound clients call by DispId while managed
     /// code calls through the vtable. Both paths must match the native definition.
     /// </summary>
-    [ComImport, TypeLibType(4160), Guid("2928D4CD-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D4CD-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadSpline : IAcadEntity
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -27,7 +27,7 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         [return: MarshalAs(UnmanagedType.Struct)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]

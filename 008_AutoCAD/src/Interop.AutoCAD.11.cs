@@ -67,7 +67,7 @@ namespace AutoCAD {
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase() ;
         
         /// <summary>
@@ -258,7 +258,7 @@ namespace AutoCAD {
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase() ;
         
         /// <summary>
@@ -441,7 +441,7 @@ namespace AutoCAD {
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase() ;
         
         /// <summary>

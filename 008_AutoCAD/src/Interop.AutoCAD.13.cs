@@ -6,7 +6,7 @@ namespace AutoCAD
 
     [ComImport]
     [Guid("2928D498-CA93-11D1-B60F-0060B087E235")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcad3DPolyline : IAcadEntity
     {
 
@@ -34,7 +34,7 @@ namespace AutoCAD
 
 
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
 
@@ -128,7 +128,7 @@ namespace AutoCAD
 
     [ComImport]
     [Guid("2928D49A-CA93-11D1-B60F-0060B087E235")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcad3DSolid : IAcadEntity
     {
 
@@ -157,7 +157,7 @@ namespace AutoCAD
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
 
@@ -261,7 +261,7 @@ namespace AutoCAD
     }
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("8E75D910-3D21-11D2-85C4-080009A0C626")]
     public interface IAcadApplication
     {
@@ -297,7 +297,7 @@ namespace AutoCAD
         void Quit();
 
 
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(26)]
         void Zoom([In] int Type, [In, MarshalAs(UnmanagedType.Struct)] ref object vParams);

@@ -6,7 +6,7 @@ namespace AutoCAD
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("5B57EEA2-CA9A-11D1-B60F-0060B087E235"), TypeLibType((short) 4160), ComImport]
+    [Guid("5B57EEA2-CA9A-11D1-B60F-0060B087E235"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAcadEntity : IAcadObject
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -21,7 +21,7 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall)]
@@ -71,7 +71,7 @@ namespace AutoCAD
         object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
     }
 
-    [Guid("2928D4E6-CA93-11D1-B60F-0060B087E235"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("2928D4E6-CA93-11D1-B60F-0060B087E235"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAcadExternalReference : IAcadBlockReference
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -86,7 +86,7 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
 
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
 
         [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall)]
@@ -145,7 +145,7 @@ namespace AutoCAD
         object GetConstantAttributes();
     }
 
-    [Guid("B49978B6-F971-11D1-A2C8-080009DC639A"), TypeLibType((short) 0x1040), DefaultMember("Item"), ComImport]
+    [Guid("B49978B6-F971-11D1-A2C8-080009DC639A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item"), ComImport]
     public interface IAcadGroup : IAcadObject, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -160,14 +160,14 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
 
-        [DispId(0x475), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadEntity Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
-        [DispId(-4), TypeLibFunc((short) 0x41), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 
@@ -181,7 +181,7 @@ namespace AutoCAD
         void Update();
     }
 
-    [Guid("B49978B8-F971-11D1-A2C8-080009DC639A"), DefaultMember("Item"), TypeLibType((short) 0x1040), ComImport]
+    [Guid("B49978B8-F971-11D1-A2C8-080009DC639A"), DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface IAcadGroups : IAcadObject, IEnumerable
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x402)]
@@ -196,14 +196,14 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
 
-        [DispId(0x475), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadGroup Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
 
-        [TypeLibFunc((short) 0x41), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
 

@@ -4,7 +4,7 @@ namespace AutoCAD {
     [ComImportAttribute()]
     [GuidAttribute("C9CFC0FD-DACF-11D1-A2C2-080009DC639A")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMember("Item")]
     public interface IAcadLayers : IAcadObject, System.Collections.IEnumerable {
         
@@ -26,7 +26,7 @@ namespace AutoCAD {
         AcadDictionary GetExtensionDictionary();
         
         [DispIdAttribute(1141)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Erase();
         
@@ -36,7 +36,7 @@ namespace AutoCAD {
         AcadLayer Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -50,7 +50,7 @@ namespace AutoCAD {
     [ComImportAttribute()]
     [GuidAttribute("B2547D8E-056E-11D2-B651-0060B087E235")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadLayout : IAcadPlotConfiguration {
         
         [DispIdAttribute(1026)]
@@ -71,7 +71,7 @@ namespace AutoCAD {
         AcadDictionary GetExtensionDictionary();
         
         [DispIdAttribute(1141)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Erase();
         
@@ -131,7 +131,7 @@ namespace AutoCAD {
     [ComImportAttribute()]
     [GuidAttribute("B2547D8F-056E-11D2-B651-0060B087E235")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMember("Item")]
     public interface IAcadLayouts : IAcadObject, System.Collections.IEnumerable {
         
@@ -153,7 +153,7 @@ namespace AutoCAD {
         AcadDictionary GetExtensionDictionary();
         
         [DispIdAttribute(1141)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Erase();
         
@@ -163,7 +163,7 @@ namespace AutoCAD {
         AcadLayout Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
         
         [DispIdAttribute(-4)]
-        [TypeLibFuncAttribute(((short)(65)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         System.Collections.IEnumerator GetEnumerator();
@@ -177,7 +177,7 @@ namespace AutoCAD {
     [ComImportAttribute()]
     [GuidAttribute("2928D4B6-CA93-11D1-B60F-0060B087E235")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadLeader : IAcadEntity {
         
         [DispIdAttribute(1026)]
@@ -198,7 +198,7 @@ namespace AutoCAD {
         AcadDictionary GetExtensionDictionary();
         
         [DispIdAttribute(1141)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Erase();
         

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace AutoCAD
 {
-    [ComImport, Guid("2928D4C7-CA93-11D1-B60F-0060B087E235"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("2928D4C7-CA93-11D1-B60F-0060B087E235"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadRegion : IAcadEntity
     {
         [DispId(0x402)]
@@ -17,7 +17,7 @@ namespace AutoCAD
         [DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [TypeLibFunc((short) 0x40), DispId(0x475)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
         void Erase();
         [DispId(0x505)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -60,7 +60,7 @@ namespace AutoCAD
         object Explode();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("2928D48A-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D48A-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadRegisteredApplication : IAcadObject
     {
         [DispId(0x402)]
@@ -72,11 +72,11 @@ namespace AutoCAD
         [DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [TypeLibFunc((short) 0x40), DispId(0x475)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
         void Erase();
     }
 
-    [Guid("A4D59242-F4D6-11D1-A2C8-080009DC639A"), ComImport, TypeLibType((short) 0x1040), DefaultMember("Item")]
+    [Guid("A4D59242-F4D6-11D1-A2C8-080009DC639A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Item")]
     public interface IAcadRegisteredApplications : IAcadObject, IEnumerable
     {
         [DispId(0x402)]
@@ -88,12 +88,12 @@ namespace AutoCAD
         [DispId(0x409)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), TypeLibFunc((short) 0x40)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadRegisteredApplication Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [TypeLibFunc((short) 0x41), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -101,14 +101,14 @@ namespace AutoCAD
         AcadRegisteredApplication Add([In, MarshalAs(UnmanagedType.BStr)] string Name);
     }
 
-    [DefaultMember("Item"), Guid("A1617E92-FB21-11D1-A2C8-080009DC639A"), ComImport, TypeLibType((short) 0x1040)]
+    [DefaultMember("Item"), Guid("A1617E92-FB21-11D1-A2C8-080009DC639A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadSelectionSet : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0)]
         AcadEntity Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         [DispId(-4)]
-        [TypeLibFunc((short) 0x41)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [DispId(3)]
@@ -135,13 +135,13 @@ namespace AutoCAD
         void Delete();
     }
 
-    [DefaultMember("Item"), Guid("A1617E90-FB21-11D1-A2C8-080009DC639A"), ComImport, TypeLibType((short) 0x1040)]
+    [DefaultMember("Item"), Guid("A1617E90-FB21-11D1-A2C8-080009DC639A"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadSelectionSets : IEnumerable
     {
         [DispId(0)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadSelectionSet Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [DispId(-4), TypeLibFunc((short) 0x41)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -6,7 +6,7 @@ namespace AutoCAD
     using System.Runtime.CompilerServices;
     using System.Collections;
 
-    [ComImport, TypeLibType((short) 4160), Guid("61BA8C5E-59F2-11D1-A2FB-080009A0C626")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("61BA8C5E-59F2-11D1-A2FB-080009A0C626")]
     public interface IAcadToolbarItem
     {
         [DispId(1610743821), MethodImpl(MethodImplOptions.InternalCall)]
@@ -19,21 +19,21 @@ namespace AutoCAD
         void Delete();
     }
 
-    [ComImport, DefaultMember("Item"), Guid("61BA8C5A-59F2-11D1-A2FB-080009A0C626"), TypeLibType((short) 4160)]
+    [ComImport, DefaultMember("Item"), Guid("61BA8C5A-59F2-11D1-A2FB-080009A0C626"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAcadToolbars : IEnumerable
     {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         AcadToolbar Item([MarshalAs(UnmanagedType.Struct), In] object Index);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 0x41), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(1610743815), MethodImpl(MethodImplOptions.InternalCall)]
         AcadToolbar Add([MarshalAs(UnmanagedType.BStr), In] string ToolbarName);
     }
 
-    [ComImport, TypeLibType((short) 4160), Guid("2928D4D3-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D4D3-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadTrace : IAcadEntity
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -45,7 +45,7 @@ namespace AutoCAD
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         [DispId(0x505), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
@@ -83,7 +83,7 @@ namespace AutoCAD
         object IntersectWith([In, MarshalAs(UnmanagedType.IDispatch)] object IntersectObject, [In] AcExtendOption option);
     }
 
-    [ComImport, TypeLibType((short) 4160), Guid("2928D48E-CA93-11D1-B60F-0060B087E235")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("2928D48E-CA93-11D1-B60F-0060B087E235")]
     public interface IAcadUCS : IAcadObject
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -95,14 +95,14 @@ namespace AutoCAD
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [DispId(0x475), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object GetUCSMatrix();
     }
 
-    [ComImport, DefaultMember("Item"), TypeLibType((short) 4160), Guid("A4D59240-F4D6-11D1-A2C8-080009DC639A")]
+    [ComImport, DefaultMember("Item"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A4D59240-F4D6-11D1-A2C8-080009DC639A")]
     public interface IAcadUCSs : IAcadObject, IEnumerable
     {
         [DispId(0x402), MethodImpl(MethodImplOptions.InternalCall)]
@@ -114,13 +114,13 @@ namespace AutoCAD
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
-        [TypeLibFunc((short) 0x40), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475), MethodImpl(MethodImplOptions.InternalCall)]
         void Erase();
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadUCS Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [TypeLibFunc((short) 0x41), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden), DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         IEnumerator GetEnumerator();
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]

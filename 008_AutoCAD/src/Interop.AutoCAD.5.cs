@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace AutoCAD{[ComImport()]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 [Guid("2928D49B-CA93-11D1-B60F-0060B087E235")]
 public class Acad3DSolidClass : IAcad3DSolid, Acad3DSolid, IAcadObjectEvents_Event
@@ -34,7 +34,7 @@ public virtual extern void Delete();
 public virtual extern AcadDictionary GetExtensionDictionary();
 [MethodImpl(MethodImplOptions.InternalCall)]
 [DispId(1141)]
-[TypeLibFunc((short)64)]
+[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 public virtual extern void Erase();
 /// <summary>The ArrayPolar method makes copies of an object in a circular pattern around a center.</summary>
 /// <param name="NumberOfObjects">[Input] The total number of items desired, including the original object.</param>
@@ -157,9 +157,9 @@ public virtual extern AcadRegion SectionSolid([In] [MarshalAs(UnmanagedType.Stru
 public virtual extern Acad3DSolid SliceSolid([In] [MarshalAs(UnmanagedType.Struct)] object Point1, [In] [MarshalAs(UnmanagedType.Struct)] object Point2, [In] [MarshalAs(UnmanagedType.Struct)] object point3, [In] bool Negative);}
 
 [ComImport()]
-[TypeLibType((short)11)]
+[TypeLibType(TypeLibTypeFlags.FAppObject | TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FPreDeclId)]
 [ComSourceInterfaces("AutoCAD._DAcadApplicationEvents\0\0")]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [Guid("8E75D911-3D21-11D2-85C4-080009A0C626")]
 public class AcadApplicationClass : IAcadApplication, AcadApplication, _DAcadApplicationEvents_Event
 {
@@ -239,7 +239,7 @@ public virtual extern void Quit();
 /// <summary>Zooms the active viewport</summary>
 [MethodImpl(MethodImplOptions.InternalCall)]
 [DispId(26)]
-[TypeLibFunc((short)64)]
+[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 public virtual extern void Zoom([In] int Type, [In] [MarshalAs(UnmanagedType.Struct)] ref object vParams);
 /// <summary>Loads a .DVB into AutoCAD</summary>
 /// <param name="Name">File name of the .DVB (including the file path)</param>
@@ -293,7 +293,7 @@ public virtual extern AcadState GetAcadState();
 public virtual extern void ZoomPrevious();}
 
 [ComImport()]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 [ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 [Guid("2928D49D-CA93-11D1-B60F-0060B087E235")]
 public class AcadArcClass : IAcadArc, AcadArc, IAcadObjectEvents_Event
@@ -325,7 +325,7 @@ public virtual extern void Delete();
 public virtual extern AcadDictionary GetExtensionDictionary();
 [MethodImpl(MethodImplOptions.InternalCall)]
 [DispId(1141)]
-[TypeLibFunc((short)64)]
+[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 public virtual extern void Erase();
 /// <summary>The ArrayPolar method makes copies of an object in a circular pattern around a center.</summary>
 /// <param name="NumberOfObjects">[Input] The total number of items desired, including the original object.</param>

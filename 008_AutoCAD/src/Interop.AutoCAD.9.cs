@@ -34,7 +34,7 @@ namespace AutoCAD
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1141)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
     }
 
@@ -65,7 +65,7 @@ namespace AutoCAD
         public virtual extern AcadDictionary GetExtensionDictionary();
 
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1141)]
         public virtual extern void Erase();
 
