@@ -149,32 +149,32 @@ namespace AutoCAD
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface _DAcadDocumentEvents
 	{
-		void BeginSave(string a);
-		void EndSave(string a);
-		void BeginCommand(string a);
-		void EndCommand(string a);
-		void BeginLisp(string a);
+		void BeginSave(string DrawingName);
+		void EndSave(string DrawingName);
+		void BeginCommand(string commandName);
+		void EndCommand(string commandName);
+		void BeginLisp(string commandName);
 		void EndLisp();
 		void LispCancelled();
 		void SelectionChanged();
 		void Activate();
 		void Deactivate();
-		void BeginRightClick(object a);
-		void BeginShortcutMenuDefault(ref AcadPopupMenu a);
-		void BeginShortcutMenuEdit(ref AcadPopupMenu a, ref AcadSelectionSet b);
-		void BeginShortcutMenuCommand(ref AcadPopupMenu a, string b);
-		void BeginShortcutMenuGrip(ref AcadPopupMenu a);
-		void BeginShortcutMenuOsnap(ref AcadPopupMenu a);
-		void EndShortcutMenu(ref AcadPopupMenu a);
-		void BeginDoubleClick(object a);
-		void ObjectAdded(object a);
-		void ObjectErased(int a);
-		void ObjectModified(object a);
-		void BeginPlot(string a);
-		void EndPlot(string a);
-		void WindowMovedOrResized(int a, bool b);
-		void LayoutSwitched(string a);
-		void WindowChanged(AcWindowState a);
+		void BeginRightClick(object PickPoint);
+		void BeginShortcutMenuDefault(ref AcadPopupMenu ShortcutMenu);
+		void BeginShortcutMenuEdit(ref AcadPopupMenu ShortcutMenu, ref AcadSelectionSet SelectionSet);
+		void BeginShortcutMenuCommand(ref AcadPopupMenu ShortcutMenu, string Command);
+		void BeginShortcutMenuGrip(ref AcadPopupMenu ShortcutMenu);
+		void BeginShortcutMenuOsnap(ref AcadPopupMenu ShortcutMenu);
+		void EndShortcutMenu(ref AcadPopupMenu ShortcutMenu);
+		void BeginDoubleClick(object PickPoint);
+		void ObjectAdded(object Object);
+		void ObjectErased(int ObjectID);
+		void ObjectModified(object Object);
+		void BeginPlot(string DrawingName);
+		void EndPlot(string DrawingName);
+		void WindowMovedOrResized(int Window, bool Minimized);
+		void LayoutSwitched(string LayoutName);
+		void WindowChanged(AcWindowState Window);
 		void BeginClose();
 	}
 
@@ -212,19 +212,19 @@ namespace AutoCAD
 	}
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginSaveEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_BeginSaveEventHandler(string DrawingName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_EndSaveEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_EndSaveEventHandler(string DrawingName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginCommandEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_BeginCommandEventHandler(string commandName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_EndCommandEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_EndCommandEventHandler(string commandName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginLispEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_BeginLispEventHandler(string commandName);
 
 	[ComVisible(false)]
 	public delegate void _DAcadDocumentEvents_EndLispEventHandler();
@@ -242,52 +242,52 @@ namespace AutoCAD
 	public delegate void _DAcadDocumentEvents_DeactivateEventHandler();
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginRightClickEventHandler(object a);
+	public delegate void _DAcadDocumentEvents_BeginRightClickEventHandler(object PickPoint);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler(ref AcadPopupMenu a);
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler(ref AcadPopupMenu ShortcutMenu);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler(ref AcadPopupMenu a, ref AcadSelectionSet b);
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler(ref AcadPopupMenu ShortcutMenu, ref AcadSelectionSet SelectionSet);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler(ref AcadPopupMenu a, string b);
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler(ref AcadPopupMenu ShortcutMenu, string Command);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler(ref AcadPopupMenu a);
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler(ref AcadPopupMenu ShortcutMenu);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler(ref AcadPopupMenu a);
+	public delegate void _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler(ref AcadPopupMenu ShortcutMenu);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_EndShortcutMenuEventHandler(ref AcadPopupMenu a);
+	public delegate void _DAcadDocumentEvents_EndShortcutMenuEventHandler(ref AcadPopupMenu ShortcutMenu);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginDoubleClickEventHandler(object a);
+	public delegate void _DAcadDocumentEvents_BeginDoubleClickEventHandler(object PickPoint);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_ObjectAddedEventHandler(object a);
+	public delegate void _DAcadDocumentEvents_ObjectAddedEventHandler(object Object);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_ObjectErasedEventHandler(int a);
+	public delegate void _DAcadDocumentEvents_ObjectErasedEventHandler(int ObjectID);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_ObjectModifiedEventHandler(object a);
+	public delegate void _DAcadDocumentEvents_ObjectModifiedEventHandler(object Object);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_BeginPlotEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_BeginPlotEventHandler(string DrawingName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_EndPlotEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_EndPlotEventHandler(string DrawingName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_WindowMovedOrResizedEventHandler(int a, bool b);
+	public delegate void _DAcadDocumentEvents_WindowMovedOrResizedEventHandler(int Window, bool Minimized);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_LayoutSwitchedEventHandler(string a);
+	public delegate void _DAcadDocumentEvents_LayoutSwitchedEventHandler(string LayoutName);
 
 	[ComVisible(false)]
-	public delegate void _DAcadDocumentEvents_WindowChangedEventHandler(AcWindowState a);
+	public delegate void _DAcadDocumentEvents_WindowChangedEventHandler(AcWindowState Window);
 
 	[ComVisible(false)]
 	public delegate void _DAcadDocumentEvents_BeginCloseEventHandler();

@@ -35,248 +35,194 @@ namespace AutoCAD
         internal _DAcadDocumentEvents_SinkHelper()
         {
         }
-        public void BeginSave(string a)
+        public void BeginSave(string DrawingName)
         {
             if (m_BeginSaveDelegate != null)
             {
-                m_BeginSaveDelegate(a);
-                return;
+                m_BeginSaveDelegate(DrawingName);
             }
-            return;
         }
-        public void EndSave(string a)
+        public void EndSave(string DrawingName)
         {
             if (m_EndSaveDelegate != null)
             {
-                m_EndSaveDelegate(a);
-                return;
+                m_EndSaveDelegate(DrawingName);
             }
-            return;
         }
-        public void BeginCommand(string a)
+        public void BeginCommand(string commandName)
         {
             if (m_BeginCommandDelegate != null)
             {
-                m_BeginCommandDelegate(a);
-                return;
+                m_BeginCommandDelegate(commandName);
             }
-            return;
         }
-        public void EndCommand(string a)
+        public void EndCommand(string commandName)
         {
             if (m_EndCommandDelegate != null)
             {
-                m_EndCommandDelegate(a);
-                return;
+                m_EndCommandDelegate(commandName);
             }
-            return;
         }
-        public void BeginLisp(string a)
+        public void BeginLisp(string commandName)
         {
             if (m_BeginLispDelegate != null)
             {
-                m_BeginLispDelegate(a);
-                return;
+                m_BeginLispDelegate(commandName);
             }
-            return;
         }
         public void EndLisp()
         {
             if (m_EndLispDelegate != null)
             {
                 m_EndLispDelegate();
-                return;
             }
-            return;
         }
         public void LispCancelled()
         {
             if (m_LispCancelledDelegate != null)
             {
                 m_LispCancelledDelegate();
-                return;
             }
-            return;
         }
         public void SelectionChanged()
         {
             if (m_SelectionChangedDelegate != null)
             {
                 m_SelectionChangedDelegate();
-                return;
             }
-            return;
         }
         public void Activate()
         {
             if (m_ActivateDelegate != null)
             {
                 m_ActivateDelegate();
-                return;
             }
-            return;
         }
         public void Deactivate()
         {
             if (m_DeactivateDelegate != null)
             {
                 m_DeactivateDelegate();
-                return;
             }
-            return;
         }
-        public void BeginRightClick(object a)
+        public void BeginRightClick(object PickPoint)
         {
             if (m_BeginRightClickDelegate != null)
             {
-                m_BeginRightClickDelegate(a);
-                return;
+                m_BeginRightClickDelegate(PickPoint);
             }
-            return;
         }
-        public void BeginShortcutMenuDefault(ref AcadPopupMenu a)
+        public void BeginShortcutMenuDefault(ref AcadPopupMenu ShortcutMenu)
         {
             if (m_BeginShortcutMenuDefaultDelegate != null)
             {
-                m_BeginShortcutMenuDefaultDelegate(ref a);
-                return;
+                m_BeginShortcutMenuDefaultDelegate(ref ShortcutMenu);
             }
-            return;
         }
-        public void BeginShortcutMenuEdit(ref AcadPopupMenu a, ref AcadSelectionSet b)
+        public void BeginShortcutMenuEdit(ref AcadPopupMenu ShortcutMenu, ref AcadSelectionSet SelectionSet)
         {
             if (m_BeginShortcutMenuEditDelegate != null)
             {
-                m_BeginShortcutMenuEditDelegate(ref a, ref b);
-                return;
+                m_BeginShortcutMenuEditDelegate(ref ShortcutMenu, ref SelectionSet);
             }
-            return;
         }
-        public void BeginShortcutMenuCommand(ref AcadPopupMenu a, string b)
+        public void BeginShortcutMenuCommand(ref AcadPopupMenu ShortcutMenu, string Command)
         {
             if (m_BeginShortcutMenuCommandDelegate != null)
             {
-                m_BeginShortcutMenuCommandDelegate(ref a, b);
-                return;
+                m_BeginShortcutMenuCommandDelegate(ref ShortcutMenu, Command);
             }
-            return;
         }
-        public void BeginShortcutMenuGrip(ref AcadPopupMenu a)
+        public void BeginShortcutMenuGrip(ref AcadPopupMenu ShortcutMenu)
         {
             if (m_BeginShortcutMenuGripDelegate != null)
             {
-                m_BeginShortcutMenuGripDelegate(ref a);
-                return;
+                m_BeginShortcutMenuGripDelegate(ref ShortcutMenu);
             }
-            return;
         }
-        public void BeginShortcutMenuOsnap(ref AcadPopupMenu a)
+        public void BeginShortcutMenuOsnap(ref AcadPopupMenu ShortcutMenu)
         {
             if (m_BeginShortcutMenuOsnapDelegate != null)
             {
-                m_BeginShortcutMenuOsnapDelegate(ref a);
-                return;
+                m_BeginShortcutMenuOsnapDelegate(ref ShortcutMenu);
             }
-            return;
         }
-        public void EndShortcutMenu(ref AcadPopupMenu a)
+        public void EndShortcutMenu(ref AcadPopupMenu ShortcutMenu)
         {
             if (m_EndShortcutMenuDelegate != null)
             {
-                m_EndShortcutMenuDelegate(ref a);
-                return;
+                m_EndShortcutMenuDelegate(ref ShortcutMenu);
             }
-            return;
         }
-        public void BeginDoubleClick(object a)
+        public void BeginDoubleClick(object PickPoint)
         {
             if (m_BeginDoubleClickDelegate != null)
             {
-                m_BeginDoubleClickDelegate(a);
-                return;
+                m_BeginDoubleClickDelegate(PickPoint);
             }
-            return;
         }
-        public void ObjectAdded(object a)
+        public void ObjectAdded(object Object)
         {
             if (m_ObjectAddedDelegate != null)
             {
-                m_ObjectAddedDelegate(a);
-                return;
+                m_ObjectAddedDelegate(Object);
             }
-            return;
         }
-        public void ObjectErased(int a)
+        public void ObjectErased(int ObjectID)
         {
             if (m_ObjectErasedDelegate != null)
             {
-                m_ObjectErasedDelegate(a);
-                return;
+                m_ObjectErasedDelegate(ObjectID);
             }
-            return;
         }
-        public void ObjectModified(object a)
+        public void ObjectModified(object Object)
         {
             if (m_ObjectModifiedDelegate != null)
             {
-                m_ObjectModifiedDelegate(a);
-                return;
+                m_ObjectModifiedDelegate(Object);
             }
-            return;
         }
-        public void BeginPlot(string a)
+        public void BeginPlot(string DrawingName)
         {
             if (m_BeginPlotDelegate != null)
             {
-                m_BeginPlotDelegate(a);
-                return;
+                m_BeginPlotDelegate(DrawingName);
             }
-            return;
         }
-        public void EndPlot(string a)
+        public void EndPlot(string DrawingName)
         {
             if (m_EndPlotDelegate != null)
             {
-                m_EndPlotDelegate(a);
-                return;
+                m_EndPlotDelegate(DrawingName);
             }
-            return;
         }
-        public void WindowMovedOrResized(int a, bool b)
+        public void WindowMovedOrResized(int Window, bool Minimized)
         {
             if (m_WindowMovedOrResizedDelegate != null)
             {
-                m_WindowMovedOrResizedDelegate(a, b);
-                return;
+                m_WindowMovedOrResizedDelegate(Window, Minimized);
             }
-            return;
         }
-        public void LayoutSwitched(string a)
+        public void LayoutSwitched(string LayoutName)
         {
             if (m_LayoutSwitchedDelegate != null)
             {
-                m_LayoutSwitchedDelegate(a);
-                return;
+                m_LayoutSwitchedDelegate(LayoutName);
             }
-            return;
         }
-        public void WindowChanged(AcWindowState a)
+        public void WindowChanged(AcWindowState Window)
         {
             if (m_WindowChangedDelegate != null)
             {
-                m_WindowChangedDelegate(a);
-                return;
+                m_WindowChangedDelegate(Window);
             }
-            return;
         }
         public void BeginClose()
         {
             if (m_BeginCloseDelegate != null)
             {
                 m_BeginCloseDelegate();
-                return;
             }
-            return;
         }
     }
 }
