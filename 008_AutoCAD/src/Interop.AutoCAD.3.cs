@@ -43,7 +43,7 @@ namespace AutoCAD
             // These sixteen bytes form the interface ID that FindConnectionPoint matches against
             // the container's connection points. They are given in the order the Guid(byte[])
             // constructor reads them, so reordering them names a different interface.
-            System.Guid g = new System.Guid(new byte[] {
+            System.Guid IID__DAcadDocumentEvents = new System.Guid(new byte[] {
                         225, 
                         88, 
                         104, 
@@ -63,10 +63,10 @@ namespace AutoCAD
             // The ID is passed by ref because the ComTypes signature declares it that way. A
             // failing HRESULT from this call surfaces as an exception. Both fields are then left
             // as they were, and the calling add method's finally block still releases the lock.
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID__DAcadDocumentEvents, out pConnectionPoint);
             // Storing the result is what marks the provider as connected: later add calls see a
             // non-null field and skip Init.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // A fresh list replaces any earlier one. A remove nulls the list at the same moment it
             // nulls the connection point, so no advised helper is lost by this assignment.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -9,7 +9,7 @@ namespace AutoCAD
 
 		public void Modified(AcadObject obj)
 		{
-			if (null != (object)m_ModifiedDelegate)
+			if (null != m_ModifiedDelegate)
 			{
 				m_ModifiedDelegate(obj);
 			}
@@ -29,10 +29,10 @@ namespace AutoCAD
 		private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 		private void Init()
 		{
-			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-			global::System.Guid tmp2 = new global::System.Guid(new byte[] { 0x32, 0xac, 0xf4, 0x67, 0xdc, 0xc9, 0xd1, 0x11, 0xb6, 0x0f, 0x00, 0x60, 0xb0, 0x87, 0xe2, 0x35 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+			global::System.Guid IID_IAcadObjectEvents = new global::System.Guid(new byte[] { 0x32, 0xac, 0xf4, 0x67, 0xdc, 0xc9, 0xd1, 0x11, 0xb6, 0x0f, 0x00, 0x60, 0xb0, 0x87, 0xe2, 0x35 });
+			m_ConnectionPointContainer.FindConnectionPoint(ref IID_IAcadObjectEvents, out connectionPoint);
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 		public event IAcadObjectEvents_ModifiedEventHandler Modified
@@ -45,12 +45,12 @@ namespace AutoCAD
 					{
 						Init();
 					}
-					IAcadObjectEvents_SinkHelper tmp = new IAcadObjectEvents_SinkHelper();
+					IAcadObjectEvents_SinkHelper helper = new IAcadObjectEvents_SinkHelper();
 					int cookie = 0;
-					m_ConnectionPoint.Advise(tmp, out cookie);
-					tmp.m_dwCookie = cookie;
-					tmp.m_ModifiedDelegate = value;
-					m_aEventSinkHelpers.Add(tmp);
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_ModifiedDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
 				}
 			}
 			remove
@@ -139,7 +139,7 @@ namespace AutoCAD
 
 		public void SysVarChanged(string varName, object varValue)
 		{
-			if (null != (object)m_SysVarChangedDelegate)
+			if (null != m_SysVarChangedDelegate)
 			{
 				m_SysVarChangedDelegate(varName, varValue);
 			}
@@ -147,7 +147,7 @@ namespace AutoCAD
 
 		public void NewDrawing()
 		{
-			if (null != (object)m_NewDrawingDelegate)
+			if (null != m_NewDrawingDelegate)
 			{
 				m_NewDrawingDelegate();
 			}
@@ -155,7 +155,7 @@ namespace AutoCAD
 
 		public void AppActivate()
 		{
-			if (null != (object)m_AppActivateDelegate)
+			if (null != m_AppActivateDelegate)
 			{
 				m_AppActivateDelegate();
 			}
@@ -163,7 +163,7 @@ namespace AutoCAD
 
 		public void AppDeactivate()
 		{
-			if (null != (object)m_AppDeactivateDelegate)
+			if (null != m_AppDeactivateDelegate)
 			{
 				m_AppDeactivateDelegate();
 			}
@@ -171,7 +171,7 @@ namespace AutoCAD
 
 		public void WindowMovedOrResized(int Window, bool Minimized)
 		{
-			if (null != (object)m_WindowMovedOrResizedDelegate)
+			if (null != m_WindowMovedOrResizedDelegate)
 			{
 				m_WindowMovedOrResizedDelegate(Window, Minimized);
 			}
@@ -179,7 +179,7 @@ namespace AutoCAD
 
 		public void BeginModal()
 		{
-			if (null != (object)m_BeginModalDelegate)
+			if (null != m_BeginModalDelegate)
 			{
 				m_BeginModalDelegate();
 			}
@@ -187,7 +187,7 @@ namespace AutoCAD
 
 		public void EndModal()
 		{
-			if (null != (object)m_EndModalDelegate)
+			if (null != m_EndModalDelegate)
 			{
 				m_EndModalDelegate();
 			}
@@ -195,7 +195,7 @@ namespace AutoCAD
 
 		public void BeginQuit(ref bool vetoQuit)
 		{
-			if (null != (object)m_BeginQuitDelegate)
+			if (null != m_BeginQuitDelegate)
 			{
 				m_BeginQuitDelegate(ref vetoQuit);
 			}
@@ -203,7 +203,7 @@ namespace AutoCAD
 
 		public void BeginFileDrop(string FileName, ref bool vetoFileDrop)
 		{
-			if (null != (object)m_BeginFileDropDelegate)
+			if (null != m_BeginFileDropDelegate)
 			{
 				m_BeginFileDropDelegate(FileName, ref vetoFileDrop);
 			}
@@ -211,7 +211,7 @@ namespace AutoCAD
 
 		public void ARXLoaded(string FullPath)
 		{
-			if (null != (object)m_ARXLoadedDelegate)
+			if (null != m_ARXLoadedDelegate)
 			{
 				m_ARXLoadedDelegate(FullPath);
 			}
@@ -219,7 +219,7 @@ namespace AutoCAD
 
 		public void ARXUnloaded(string FullPath)
 		{
-			if (null != (object)m_ARXUnloadedDelegate)
+			if (null != m_ARXUnloadedDelegate)
 			{
 				m_ARXUnloadedDelegate(FullPath);
 			}
@@ -227,7 +227,7 @@ namespace AutoCAD
 
 		public void BeginPlot(string DrawingName)
 		{
-			if (null != (object)m_BeginPlotDelegate)
+			if (null != m_BeginPlotDelegate)
 			{
 				m_BeginPlotDelegate(DrawingName);
 			}
@@ -235,7 +235,7 @@ namespace AutoCAD
 
 		public void EndPlot(string DrawingName)
 		{
-			if (null != (object)m_EndPlotDelegate)
+			if (null != m_EndPlotDelegate)
 			{
 				m_EndPlotDelegate(DrawingName);
 			}
@@ -243,7 +243,7 @@ namespace AutoCAD
 
 		public void BeginSave(string DrawingName)
 		{
-			if (null != (object)m_BeginSaveDelegate)
+			if (null != m_BeginSaveDelegate)
 			{
 				m_BeginSaveDelegate(DrawingName);
 			}
@@ -251,7 +251,7 @@ namespace AutoCAD
 
 		public void EndSave(string DrawingName)
 		{
-			if (null != (object)m_EndSaveDelegate)
+			if (null != m_EndSaveDelegate)
 			{
 				m_EndSaveDelegate(DrawingName);
 			}
@@ -259,7 +259,7 @@ namespace AutoCAD
 
 		public void BeginOpen(ref string FileName)
 		{
-			if (null != (object)m_BeginOpenDelegate)
+			if (null != m_BeginOpenDelegate)
 			{
 				m_BeginOpenDelegate(ref FileName);
 			}
@@ -267,7 +267,7 @@ namespace AutoCAD
 
 		public void EndOpen(string FileName)
 		{
-			if (null != (object)m_EndOpenDelegate)
+			if (null != m_EndOpenDelegate)
 			{
 				m_EndOpenDelegate(FileName);
 			}
@@ -275,7 +275,7 @@ namespace AutoCAD
 
 		public void BeginCommand(string commandName)
 		{
-			if (null != (object)m_BeginCommandDelegate)
+			if (null != m_BeginCommandDelegate)
 			{
 				m_BeginCommandDelegate(commandName);
 			}
@@ -283,7 +283,7 @@ namespace AutoCAD
 
 		public void EndCommand(string commandName)
 		{
-			if (null != (object)m_EndCommandDelegate)
+			if (null != m_EndCommandDelegate)
 			{
 				m_EndCommandDelegate(commandName);
 			}
@@ -291,7 +291,7 @@ namespace AutoCAD
 
 		public void BeginLisp(string commandName)
 		{
-			if (null != (object)m_BeginLispDelegate)
+			if (null != m_BeginLispDelegate)
 			{
 				m_BeginLispDelegate(commandName);
 			}
@@ -299,7 +299,7 @@ namespace AutoCAD
 
 		public void EndLisp()
 		{
-			if (null != (object)m_EndLispDelegate)
+			if (null != m_EndLispDelegate)
 			{
 				m_EndLispDelegate();
 			}
@@ -307,7 +307,7 @@ namespace AutoCAD
 
 		public void LispCancelled()
 		{
-			if (null != (object)m_LispCancelledDelegate)
+			if (null != m_LispCancelledDelegate)
 			{
 				m_LispCancelledDelegate();
 			}
@@ -315,7 +315,7 @@ namespace AutoCAD
 
 		public void WindowChanged(AcWindowState Window)
 		{
-			if (null != (object)m_WindowChangedDelegate)
+			if (null != m_WindowChangedDelegate)
 			{
 				m_WindowChangedDelegate(Window);
 			}

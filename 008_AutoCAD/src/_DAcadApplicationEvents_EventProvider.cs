@@ -48,11 +48,11 @@ namespace AutoCAD
             IConnectionPoint tempConnectionPoint = null;
             // The interface ID is built from a fixed 16-byte array in Guid's byte-array layout and
             // is only passed on to FindConnectionPoint.
-            Guid CLSID__DAcadApplicationEvents = new Guid(new byte[] { 110, 167, 116, 41, 155, 161, 209, 17, 162, 176, 8, 0, 9, 220, 99, 154 });
+            Guid IID__DAcadApplicationEvents = new Guid(new byte[] { 110, 167, 116, 41, 155, 161, 209, 17, 162, 176, 8, 0, 9, 220, 99, 154 });
             // FindConnectionPoint reports failure by throwing. The result goes into a local
             // variable and the field is assigned afterwards, so a failed lookup leaves
             // m_ConnectionPoint null and a later add tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref CLSID__DAcadApplicationEvents, out tempConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID__DAcadApplicationEvents, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             // The list is created here rather than in the constructor, so it comes into existence
             // together with the connection point and is discarded together with it.
