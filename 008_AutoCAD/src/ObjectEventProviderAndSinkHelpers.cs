@@ -7,11 +7,11 @@ namespace AutoCAD
 		public int m_dwCookie;
 		public IAcadObjectEvents_ModifiedEventHandler m_ModifiedDelegate;
 
-		public void Modified(AcadObject obj)
+		public void Modified(AcadObject pObject)
 		{
 			if (null != m_ModifiedDelegate)
 			{
-				m_ModifiedDelegate(obj);
+				m_ModifiedDelegate(pObject);
 			}
 		}
 
